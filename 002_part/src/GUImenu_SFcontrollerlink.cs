@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class GUImenu_SFcontrollerlink : MonoBehaviour {
+
+ 	public GameObject rotateTo25_drive;
+    
+	public virtual void  Update (){
+	 bool perpetualBool = true;
+        if (globalvariables.flaggButtonClicked_SF_Controller==perpetualBool)
+        {
+			// The camera position is used as a direction from the world origin. The turn repeats
+			// every frame while the flag stays set.
+			Vector3 direction = Camera.main.transform.position;
+			Quaternion rotateStdDrive = Quaternion.LookRotation(direction, Vector3.up);
+            rotateTo25_drive.transform.rotation =Quaternion.Slerp(rotateTo25_drive.transform.rotation, rotateStdDrive, Time.deltaTime * 2.0f );
+		}
+		}
+	 
+	public virtual void  Main (){
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+ 
+[Serializable]
+public class Object_to_center_THREE : MonoBehaviour
+{
+	public GameObject gameObject_THREE;
+	public GameObject gameObject_Blk_Module;
+	
+	public float speed1 = 0.1f;
+	public float count = 1;
+	
+
+	public virtual void Start () 
+	{
+	
+	}
+	
+	/// <summary>
+	/// While the flag is set, each frame puts the object at parent + (current - parent) *
+	/// deltaTime, e.g. 2% from the parent at 0.02 s.
+	/// </summary>
+	public virtual void  Update (){
+	    bool gettrue = true;
+		if(globalvariables.load_THREE_Object_to_centre == gettrue){
+            gameObject_THREE.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_THREE.transform.position, Time.deltaTime);
+		}
+	}
+	
+	public virtual void Main ()
+	{
+	
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+ 
+[Serializable]
+public class Object_to_centere_processor : MonoBehaviour
+{
+	public GameObject gameObject_processor;
+	public GameObject gameObject_Blk_Module;
+	
+	public float speed1 = 0.1f;
+	public float count = 1;
+	
+
+	public virtual void Start () 
+	{
+	
+	}
+	
+	/// <summary>
+	/// While the flag is set, each frame places the processor at parent + (current - parent) *
+	/// deltaTime; at 0.02 s that is 2% from the parent.
+	/// </summary>
+	public virtual void  Update (){
+	    bool gettrue = true;
+		if(globalvariables.load_processor_Object_to_centre == gettrue){
+            gameObject_processor.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_processor.transform.position, Time.deltaTime);
+		}
+	}
+	
+	public virtual void Main ()
+	{
+	
+	}
+}

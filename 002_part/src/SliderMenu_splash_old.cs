@@ -1,0 +1,147 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Splash menu with a toggle that fades the first button in and out; the panel itself does not
+/// move.
+/// </summary>
+[Serializable]
+public class SliderMenu_splash_old : MonoBehaviour
+{
+    public int MyBoxLeft = 5;
+
+    public int MyBoxLeft2 = 171;
+
+    public Texture icon;
+
+    public object tBoxRect1;
+
+    public GUIContent Content;
+
+    public GUIContent Content1;
+
+    public GUIContent Content1_buttons;
+
+    public GUIStyle style;
+
+    public GUIStyle style_button_DF_controller;
+
+    public GUIStyle style_button_SF_controller;
+
+    public GUIStyle style_button_25_Hardrive;
+
+    public GUIContent content_button;
+
+    public GUIStyle home_button;
+
+    public GUIContent content_menu;
+
+    public GUIStyle menu_button;
+
+    [NonSerialized]
+    public static bool Clicked = false;
+
+    public bool flagClicked;
+
+    [NonSerialized]
+    public static bool showGUI = false;
+
+    public float alpha;
+
+    public float cnt_hide = 1;
+
+    static SliderMenu_splash_old()
+    {
+    }
+
+    public virtual void Update()
+    {
+        if (showGUI)
+        {
+            FadeIn();
+            print("showGUI-fadein =" + showGUI);
+        }
+        else
+        {
+            FadeOut();
+            print("showGUI-fadeout =" + showGUI);
+        }
+    }
+
+    public virtual void FadeIn()
+    {
+        alpha = 1;
+        // Time.time * 5 is past 1 after 0.2 s of play, so the lerp returns 1 straight away and
+        // fade-in is effectively instant.
+        alpha = Mathf.Lerp(0, alpha, Time.time * 5);
+    }
+
+    public virtual void FadeOut()
+    {
+        // Same here: after 0.2 s of play time the factor clamps to 1, so alpha drops straight to
+        // 0.
+        alpha = Mathf.Lerp(alpha, 0, Time.time * 5);
+    }
+
+    public virtual void OnGUI()
+    {
+        Rect rect = new Rect(MyBoxLeft, (float)10, (float)170, (float)460);
+        Rect rect2;
+        var rect3 = rect2 = new Rect(MyBoxLeft2, (float)10, (float)40, (float)100);
+        object obj = tBoxRect1 = rect2;
+        Rect rect4 = new Rect((float)40, (float)15, (float)150, (float)40);
+        Rect rect5 = new Rect((float)40, (float)75, (float)120, (float)35);
+        Rect rect6 = new Rect((float)40, (float)140, (float)120, (float)35);
+        Rect rect7 = (Rect)tBoxRect1;
+        if (GUI.Button(rect7, content_menu, menu_button))
+        {
+            Clicked = true;
+            globalvariables.HardDriveMove = true;
+            // cnt_hide alternates 1 and 2 so each click flips showGUI.
+            if (cnt_hide == 1)
+            {
+                showGUI = true;
+                cnt_hide = 2;
+                print("cnt = " + cnt_hide);
+            }
+            else if (cnt_hide == 2)
+            {
+                showGUI = false;
+                cnt_hide = 1;
+                print("cnt = " + cnt_hide);
+            }
+        }
+
+        if (GUI.Button(new Rect(750, (float)15, (float)70, (float)50), content_button, home_button))
+        {
+        }
+
+        // GUI.color alpha applies to everything drawn after this point in OnGUI, including the
+        // disabled buttons below.
+        float a = alpha;
+        var color = GUI.color;
+        float b;
+        color.a = b = a;
+        var color3 = default(Color);
+        GUI.color = color3 = color;
+        if (GUI.Button(rect4, Content1, style_button_DF_controller))
+        {
+        }
+
+        // The two buttons drawn between these lines are greyed out and cannot be clicked.
+        GUI.enabled = false;
+        if (GUI.Button(rect5, "HUS130_DiskBox"))
+        {
+        }
+
+        if (GUI.Button(rect6, "HUS130_FileModule"))
+        {
+        }
+
+        GUI.enabled = true;
+    }
+
+    void Main()
+    {
+    }
+}
