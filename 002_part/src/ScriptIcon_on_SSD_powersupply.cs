@@ -195,17 +195,17 @@ public class ScriptIcon_on_SSD_powersupply : UnityEngine.MonoBehaviour
 			// Each axis is copied separately because transform.position returns a copy. The vector
 			// has to be written back for the change to take effect.
 			float followX = (float)this.followthisObject_for_SSD_PS.@x;
-			UnityEngine.Vector3 positionX = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+			UnityEngine.Vector3 positionX = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 			positionX.@x = (float)followX;
-			((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionX;
+			((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionX;
 			float followY = (float)this.followthisObject_for_SSD_PS.@y;
-			UnityEngine.Vector3 positionY = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+			UnityEngine.Vector3 positionY = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 			positionY.@y = (float)followY;
-			((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionY;
+			((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionY;
 			float followZ = (float)this.followthisObject_for_SSD_PS.@z;
-			UnityEngine.Vector3 positionZ = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+			UnityEngine.Vector3 positionZ = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 			positionZ.@z = (float)followZ;
-			((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionZ;
+			((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionZ;
 			// Puts the raycast mask back to the single-bit value, so the icon can be clicked
 			// again.
 			this.layerMask_SSD_PS = (object)(int)134217728;
@@ -253,17 +253,17 @@ public class ScriptIcon_on_SSD_powersupply : UnityEngine.MonoBehaviour
 		this.dissolve_object_tomahawk.@enabled = (bool)false;
 		this.enable_object_tomahawk.@enabled = (bool)true;
 		float followX = (float)this.followthisObject_for_SSD_PS.@x;
-		UnityEngine.Vector3 positionX = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+		UnityEngine.Vector3 positionX = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 		positionX.@x = (float)followX;
-		((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionX;
+		((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionX;
 		float followY = (float)this.followthisObject_for_SSD_PS.@y;
-		UnityEngine.Vector3 positionY = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+		UnityEngine.Vector3 positionY = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 		positionY.@y = (float)followY;
-		((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionY;
+		((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionY;
 		float followZ = (float)this.followthisObject_for_SSD_PS.@z;
-		UnityEngine.Vector3 positionZ = (UnityEngine.Vector3)((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position;
+		UnityEngine.Vector3 positionZ = (UnityEngine.Vector3)((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position;
 		positionZ.@z = (float)followZ;
-		((UnityEngine.Component)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionZ;
+		((UnityEngine.Transform)this.gameObject_SSD_PS.transform).@position = (UnityEngine.Vector3)positionZ;
 		this.layerMask_SSD_PS = (object)(int)134217728;
 		global::globalvariables.touchedIcon_SSD_PowerSupply = (bool)false;
 		(this.GetComponent(typeof(global::scriptIcon_On_SSDdrive)) as UnityEngine.MonoBehaviour).@enabled = (bool)isShown;
@@ -362,9 +362,9 @@ public class ScriptIcon_on_SSD_powersupply : UnityEngine.MonoBehaviour
 
 		// Keeps a copy of the follow cube's position each step, so the close paths can return the
 		// module there.
-		this.followthisObject_for_SSD_PS.@x = (float)((UnityEngine.Component)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@x;
-		this.followthisObject_for_SSD_PS.@y = (float)((UnityEngine.Component)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@y;
-		this.followthisObject_for_SSD_PS.@z = (float)((UnityEngine.Component)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@z;
+		this.followthisObject_for_SSD_PS.@x = (float)((UnityEngine.Transform)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@x;
+		this.followthisObject_for_SSD_PS.@y = (float)((UnityEngine.Transform)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@y;
+		this.followthisObject_for_SSD_PS.@z = (float)((UnityEngine.Transform)this.gameObject_SSD_PS_ToFollow_cube.transform).@position.@z;
 		UnityEngine.Ray clickRay;
 		if (UnityEngine.Input.GetMouseButton(0))
 		{

@@ -7,7 +7,7 @@ using UnityEngine;
 /// carry across the scene switches done by the help and home buttons.
 /// </summary>
 [Serializable]
-public class globalvariables : MonoBehaviour
+public partial class globalvariables : MonoBehaviour
 {
     /// <summary>
     /// Static fields are never serialized by Unity anyway; the attribute only keeps them out of the
@@ -588,12 +588,6 @@ public class globalvariables : MonoBehaviour
     public static bool TopMB_icon_facing;
 
     [NonSerialized]
-    public static bool Help_but_clicked;
-
-    [NonSerialized]
-    public static bool Resource_but_clicked;
-
-    [NonSerialized]
     public static bool Help_BlkModule_but_clicked;
 
     [NonSerialized]
@@ -616,9 +610,6 @@ public class globalvariables : MonoBehaviour
 
     [NonSerialized]
     public static bool Resource_Tomahawk_but_clicked;
-
-    [NonSerialized]
-    public static bool contact_but_clicked;
 
     [NonSerialized]
     public static bool Std_drive_facing;

@@ -2,7 +2,7 @@
 /// Static flags shared by the icon scripts; any script can set them, so the order scripts run in
 /// each frame decides which value wins.
 /// </summary>
-public class globalvariables 
+public partial class globalvariables 
 {	
 	public static bool show_speedupcommandbox = false;
 	public static int wh;
@@ -14,11 +14,6 @@ public class globalvariables
 	public static bool ENC10;
 	
 	public static bool UpgradeClick_ENC = false;
-	public static bool touchedIcon_SF = false;
-	public static bool hideOtherObject_HD  = false;
-	public static bool HD_round_button_clicked = false;
 	public static bool SF_round_button_clicked = false;
-	public static bool load_SF_Object_to_centre = false;
-	public static bool HD_icon_facing = false;
 	
 }

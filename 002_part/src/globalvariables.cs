@@ -5,7 +5,7 @@ using UnityEngine;
 /// Static flags shared across scripts; nothing here resets them, so they keep their values across
 /// scene loads until a script clears them.
 /// </summary>
-public class  globalvariables {
+public partial class  globalvariables {
 
 		public static bool touchedIcon_p1;
 		public static bool touchedIcon_p2;
@@ -21,7 +21,6 @@ public class  globalvariables {
 		public static bool Resource_but_clicked;
 		public static bool contact_but_clicked;
 
-		public static bool Re_Set;
 		
 		public static bool HD;
 		public static bool Power;
@@ -31,8 +30,6 @@ public class  globalvariables {
 		public static bool ENC;
 		public static bool Chassis;
 
-		public static bool touchedIcon_HD;
-		public static bool touchedIcon_power;
 		public static bool touchedIcon_license;
 		public static bool touchedIcon_cloud;
 		public static bool touchedIcon_Server;
