@@ -24,6 +24,30 @@ static class Stage
 		return cam;
 	}
 
+	/// <summary>Adds the scripts, then fills each inspector reference they leave empty as the scene
+	/// would: a script of the same object, or the scene's object named after the field (with a renderer).</summary>
+	public static void Add(GameObject on, params Type[] scripts)
+	{
+		foreach (Type t in scripts) on.AddComponent(t);
+		foreach (Type t in scripts) Fill(on.GetComponent(t));
+	}
+
+	public static void Fill(Component c)
+	{
+		foreach (FieldInfo f in c.GetType().GetFields())
+		{
+			Type t = f.FieldType;
+			if (f.IsStatic || f.GetValue(c) != null) continue;
+			if (typeof(Texture).IsAssignableFrom(t)) f.SetValue(c, new Texture2D { name = f.Name });
+			if (typeof(MonoBehaviour).IsAssignableFrom(t)) f.SetValue(c, c.GetComponent(t));
+			if (t != typeof(GameObject) && t != typeof(Transform) && t != typeof(Renderer)) continue;
+			GameObject named = GameObject.Find(f.Name) ?? new GameObject(f.Name, typeof(MeshRenderer));
+			if (t == typeof(GameObject)) f.SetValue(c, named);
+			else if (t == typeof(Transform)) f.SetValue(c, named.transform);
+			else if (t == typeof(Renderer)) f.SetValue(c, named.renderer);
+		}
+	}
+
 	/// <summary>An object with a box collider of the given size, on a layer and tag.</summary>
 	public static GameObject Box(string name, Vector3 position, float size = 1, int layer = 0, string tag = "Untagged")
 	{

@@ -1,0 +1,128 @@
+using StandIn;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Jobs 5 to 8 in the Block_Module scene: picking the management module (ONE).</summary>
+public class WalkthroughTests
+{
+	static readonly System.Type[] iconScripts = {
+		typeof(MyGui), typeof(scriptIcon_on_ONE), typeof(ScriptIcon_on_TopFanBoard), typeof(ScriptIcon_on_Processor_blade),
+		typeof(ScriptIcon_on_FOUR), typeof(scriptIcon_on_THREE), typeof(scriptIcon_on_TWO), typeof(scriptIcon_on_powerUnit),
+		typeof(ScriptIcon_on_belowPS), typeof(ScriptIcon_on_TopFan), typeof(ScriptIcon_on_cacheFlashBackup),
+		typeof(comboBox_touchscreen_new), typeof(Transparency_All_blockModule), typeof(Transparency_All_off_BlockModule) };
+
+	/// <summary>The ONE icon faces the camera 10 ahead, on layer 24 tagged "One_new".</summary>
+	static scriptIcon_on_ONE Scene()
+	{
+		GameObject cam = Stage.New();
+		GameObject icon = Stage.Box("ONE_icon", new Vector3(0, 0, 10), 1, 24, "One_new");
+		icon.AddComponent<MeshRenderer>();
+		Stage.Add(cam, iconScripts);
+		scriptIcon_on_ONE one = cam.GetComponent<scriptIcon_on_ONE>();
+		one.ONE_icon = icon.renderer;
+		one.heightValue = 75;
+		cam.GetComponent<comboBox_touchscreen_new>().items = new[] { "Standard Drive", "Highly Accelerated Flash", "High Density Drive Tray", "Gizmo" };
+		cam.GetComponent<Transparency_All_blockModule>().enabled = false;
+		one.ONE_To_LookAt_object.transform.position = new Vector3(0, 0, 5);
+		one.gameObject_ONE_ToFollow_cube.transform.position = new Vector3(1, 2, 3);
+		one.gameObject_ONE.transform.position = new Vector3(1, 2, 3);
+		Player.Step();
+		return one;
+	}
+
+	static void Pick(scriptIcon_on_ONE one)
+	{
+		Stage.PointAt(one.ONE_icon.transform.position);
+		Player.Press();
+		Player.Step();
+		Player.Release();
+	}
+
+	[Fact]
+	public void PickingThePartHidesTheOthersFadesAndCaptionsAndTheCrossPutsItBack()
+	{
+		scriptIcon_on_ONE one = Scene();
+		Assert.True(one.ONE_icon.enabled);
+		Pick(one);
+		Assert.False(one.ONE_icon.enabled);
+		Assert.False(one.four_icon.enabled);
+		Assert.Equal(Vector3.zero, one.four_icon.transform.localScale);
+		Assert.False(one.GetComponent<scriptIcon_on_TWO>().enabled);
+		Assert.False(one.GetComponent<ScriptIcon_on_TopFan>().enabled);
+
+		Player.Step(95);
+		Assert.False(globalvariables.hideOtherObject_ONE);
+		Player.Step(10);
+		Assert.True(globalvariables.hideOtherObject_ONE);
+		Assert.True(one.dissolve_object_blkModule.enabled);
+		Assert.False(Stage.Drawn("Label", "Management Module"));
+
+		Player.Step(130);
+		Assert.True(Stage.Drawn("Label", "Management Module"));
+
+		// The panel has risen to 115 px: its cross is at area-local (-10, -10), 50 x 50.
+		one.gameObject_ONE.transform.position = new Vector3(9, 9, 9);
+		Player.PointAt(20, Screen.height - 115 + 5);
+		Player.Press();
+		Player.Step(2);
+		Player.Release();
+		Player.Step();
+		Assert.Equal(new Vector3(1, 2, 3), one.gameObject_ONE.transform.position);
+		Assert.True(one.GetComponent<scriptIcon_on_TWO>().enabled);
+		Assert.Equal(8f, one.camera.fieldOfView);
+		Assert.False(globalvariables.hideOtherObject_ONE);
+		Assert.Empty(Player.Errors);
+	}
+
+	[Fact]
+	public void ThePickedPartGlidesOntoTheBlockModule()
+	{
+		scriptIcon_on_ONE one = Scene();
+		Object_To_Center_ONE glide = new GameObject("mover").AddComponent<Object_To_Center_ONE>();
+		glide.gameObject_ONE = one.gameObject_ONE;
+		glide.gameObject_Blk_Module = one.gameObject_Blk_Module;
+		one.gameObject_Blk_Module.transform.position = new Vector3(0, 0, 20);
+		Pick(one);
+		Player.Step(200);
+		Assert.Equal(new Vector3(1, 2, 3), one.gameObject_ONE.transform.position);
+		Player.Step(30);
+		Assert.Equal(new Vector3(0, 0, 20), one.gameObject_ONE.transform.position);
+	}
+
+	[Fact]
+	public void ThePickSlidesTheStartMarkerTowardItsEnd()
+	{
+		scriptIcon_on_ONE one = Scene();
+		GameObject slider = new GameObject("slider");
+		Stage.Add(slider, typeof(Slowly_Move_to_Centre_ONE));
+		Slowly_Move_to_Centre_ONE slide = slider.GetComponent<Slowly_Move_to_Centre_ONE>();
+		slide.endMarker.position = new Vector3(0, 0, 100);
+		Player.Step(5);
+		Assert.Equal(Vector3.zero, slide.startMarker.position);
+		Pick(one);
+		Player.Step(5);
+		float z = slide.startMarker.position.z;
+		Assert.InRange(z, 1, 99.99f);
+		Player.Step(5);
+		Assert.True(slide.startMarker.position.z > z);
+	}
+
+	[Fact]
+	public void WhileThePartIsPickedTheEnclosureFadesAndComesBackAfter()
+	{
+		scriptIcon_on_ONE one = Scene();
+		Transparency_All_blockModule fade = one.GetComponent<Transparency_All_blockModule>();
+		Pick(one);
+		Player.Step(110);
+		float a = fade.Blk_Module1.renderer.material.color.a;
+		Assert.InRange(a, 0.5f, 0.99f);
+		Player.Step();
+		Assert.True(fade.Blk_Module1.renderer.material.color.a < a);
+		Assert.True(fade.FIVE1.enabled);
+		Assert.False(fade.TWO1.enabled);
+
+		one.home_buttonClicked();
+		Player.Step(5);
+		Assert.True(fade.Blk_Module1.renderer.material.color.a > a);
+	}
+}
