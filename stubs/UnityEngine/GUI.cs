@@ -144,6 +144,7 @@ namespace UnityEngine
 		/// <summary>The window id under a press (-1: none), which alone takes it.</summary>
 		static int pressOwner = -1;
 		static int currentWindow = -1;
+		static bool clipped;
 
 		class WindowCall
 		{
@@ -222,11 +223,14 @@ namespace UnityEngine
 				currentWindow = w.id;
 				SetOffset(Vector2.zero);
 				Log("Window", w.rect, w.title, true);
+				// A window of no size clips all it holds: nothing of it is seen.
+				clipped = w.rect.width <= 0 || w.rect.height <= 0;
 				SetOffset(new Vector2(w.rect.x, w.rect.y));
 				try { w.func(w.id); }
 				catch (Exception ex) { Debug.LogError(ex.ToString()); }
 			}
 			currentWindow = -1;
+			clipped = false;
 			SetOffset(Vector2.zero);
 			if (e.type == EventType.MouseUp || (e.type == EventType.Used && !Input.GetMouseButton(0))) hotControl = null;
 		}
@@ -244,7 +248,7 @@ namespace UnityEngine
 		internal static void Log(string kind, Rect rect, GUIContent content, bool isEnabled)
 		{
 			Event e = Event.current;
-			if (e == null || e.type != EventType.Repaint) return;
+			if (e == null || e.type != EventType.Repaint || clipped || rect.width <= 0 || rect.height <= 0) return;
 			drawLog.Add(new DrawnControl
 			{
 				kind = kind, rect = new Rect(rect.x + offset.x, rect.y + offset.y, rect.width, rect.height),
