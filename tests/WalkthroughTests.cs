@@ -12,7 +12,7 @@ public class WalkthroughTests
 		typeof(comboBox_touchscreen_new), typeof(Transparency_All_blockModule), typeof(Transparency_All_off_BlockModule) };
 
 	/// <summary>The ONE icon faces the camera 10 ahead, on layer 24 tagged "One_new".</summary>
-	static scriptIcon_on_ONE Scene()
+	internal static scriptIcon_on_ONE Scene()
 	{
 		GameObject cam = Stage.New();
 		GameObject icon = Stage.Box("ONE_icon", new Vector3(0, 0, 10), 1, 24, "One_new");
@@ -30,7 +30,7 @@ public class WalkthroughTests
 		return one;
 	}
 
-	static void Pick(scriptIcon_on_ONE one)
+	internal static void Pick(scriptIcon_on_ONE one)
 	{
 		Stage.PointAt(one.ONE_icon.transform.position);
 		Player.Press();

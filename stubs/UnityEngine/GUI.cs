@@ -249,9 +249,12 @@ namespace UnityEngine
 		{
 			Event e = Event.current;
 			if (e == null || e.type != EventType.Repaint || clipped || rect.width <= 0 || rect.height <= 0) return;
+			Rect on = new Rect(rect.x + offset.x, rect.y + offset.y, rect.width, rect.height);
+			// What lies wholly off the screen is not seen.
+			if (on.xMax <= 0 || on.yMax <= 0 || on.x >= Screen.width || on.y >= Screen.height) return;
 			drawLog.Add(new DrawnControl
 			{
-				kind = kind, rect = new Rect(rect.x + offset.x, rect.y + offset.y, rect.width, rect.height),
+				kind = kind, rect = on,
 				text = content == null ? null : content.text,
 				texture = content == null || content.image == null ? null : content.image.name, enabled = isEnabled
 			});

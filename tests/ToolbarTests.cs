@@ -1,0 +1,68 @@
+using StandIn;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Job 10: the camera toolbars.</summary>
+public class ToolbarTests
+{
+	static void Hold(float x, float y, int frames)
+	{
+		Player.PointAt(x, y);
+		Player.Press();
+		Player.Step(frames);
+		Player.Release();
+		Player.Step();
+	}
+
+	[Fact]
+	public void BlockModuleToolbarRaisesHelpAndGoesHomeResettingThePickedPart()
+	{
+		scriptIcon_on_ONE one = WalkthroughTests.Scene();
+		GameObject cam = one.gameObject;
+		Stage.Add(cam, typeof(cameraZoom_Blk_Module));
+		cam.GetComponent<cameraZoom_Blk_Module>().ObjectisMainCamera = cam;
+		Player.Step(2);
+		// The 2048-wide toolbar window is centred at x = -384, 70 px above the bottom.
+		Assert.Contains(Player.DrawLog, c => c.kind == "Window" && c.rect.x == -384 && c.rect.y == 698);
+		Assert.False(Stage.Drawn("DrawTexture", "tex_help"));
+
+		Hold(-384 + 1058 + 20, 698 + 17 + 20, 2);
+		Assert.True(globalvariables.Help_BlkModule_but_clicked);
+		Assert.True(Stage.Drawn("DrawTexture", "tex_help"));
+		// The help panel's close button: window-local (746, 115), the window at (240, 156).
+		Hold(240 + 746 + 20, 156 + 115 + 20, 1);
+		Assert.False(globalvariables.Help_BlkModule_but_clicked);
+		Assert.False(Stage.Drawn("DrawTexture", "tex_help"));
+
+		WalkthroughTests.Pick(one);
+		Player.Step(230);
+		Transform part = one.gameObject_ONE.transform;
+		part.position = new Vector3(9, 9, 9);
+		Player.PointAt(-384 + 1115 + 20, 698 + 17 + 20);
+		Player.Press();
+		Player.Step(2);
+		Assert.Equal("startPage", Player.RequestedLevel);
+		Assert.Equal(new Vector3(1, 2, 3), part.position);
+		Assert.False(globalvariables.touchedIcon_ONE);
+	}
+
+	[Fact]
+	public void HardDriveZoomStaysWithinItsLimits()
+	{
+		GameObject cam = Stage.New();
+		Stage.Add(cam, typeof(CameraZoom_HardDrive), typeof(slider_25_HardDrive_menu));
+		CameraZoom_HardDrive zoom = cam.GetComponent<CameraZoom_HardDrive>();
+		zoom.ObjectisMainCamera1 = cam;
+		zoom.target.position = new Vector3(0, 0, 10);
+		cam.camera.fieldOfView = 10;
+		Player.Step();
+		// Zoom out (-) at (60, height - 38), zoom in (+) at (10, height - 38), each 30 x 30.
+		Hold(70, 768 - 28, 50);
+		Assert.InRange(cam.camera.fieldOfView, 14.5f, 15.5f);
+		Hold(70, 768 - 28, 200);
+		Assert.InRange(cam.camera.fieldOfView, 21.1f, 21.2f);
+		Hold(20, 768 - 28, 300);
+		Assert.InRange(cam.camera.fieldOfView, 2.9f, 3f);
+		Assert.Empty(Player.Errors);
+	}
+}
