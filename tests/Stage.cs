@@ -19,7 +19,13 @@ static class Stage
 				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
 			if (t.TypeInitializer != null) t.TypeInitializer.Invoke(null, null);
 		}
-		GameObject cam = new GameObject("Main Camera", typeof(Camera));
+		return Camera();
+	}
+
+	/// <summary>A new Main Camera (at the origin, looking along +z), in the scene as it is.</summary>
+	public static GameObject Camera()
+	{
+		GameObject cam = new GameObject("Main Camera", typeof(UnityEngine.Camera));
 		cam.tag = "MainCamera";
 		return cam;
 	}
@@ -62,7 +68,7 @@ static class Stage
 	/// <summary>Points the mouse at a world point, through the main camera.</summary>
 	public static void PointAt(Vector3 world)
 	{
-		Vector3 s = Camera.main.WorldToScreenPoint(world);
+		Vector3 s = UnityEngine.Camera.main.WorldToScreenPoint(world);
 		Player.PointAt(s.x, Screen.height - s.y);
 	}
 

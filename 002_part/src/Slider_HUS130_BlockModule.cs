@@ -32,7 +32,7 @@ public class Slider_HUS130_BlockModule : MonoBehaviour
 
     public Slider_HUS130_BlockModule()
     {
-        MyBoxLeft = 200f;
+        MyBoxLeft = -200f;
     }
 
     static Slider_HUS130_BlockModule()
