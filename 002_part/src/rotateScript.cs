@@ -19,6 +19,7 @@ public class rotateScript : MonoBehaviour
 
     public virtual void Start()
     {
+        Main();
     }
 
     public virtual void FixedUpdate()
@@ -30,8 +31,8 @@ public class rotateScript : MonoBehaviour
         if (flag || !ifClicked)
         {
             globalvariables.IfClicked = true;
-            // Amount scales with speed times friction, 2 * 2 = 4 after Main; both are 0 until Main
-            // runs, so no turn happens before then.
+            // Amount scales with speed times friction, 2 * 2 = 4 after Main, which Start runs; both
+            // are 0 before then, so no turn happens before the script starts.
             xDeg -= Input.GetAxis("Mouse X") * globalvariables.speed * globalvariables.friction;
             fromRotation = transform.rotation;
             // yDeg is never changed, so tilt stays at its starting value.
@@ -43,7 +44,7 @@ public class rotateScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Unity does not call Main itself, so these values are set only when some other code calls it.
+    /// Unity does not call Main itself; Start calls it, so these values are set when the script starts.
     /// </summary>
     public virtual void Main()
     {

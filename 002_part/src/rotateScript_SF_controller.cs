@@ -8,6 +8,11 @@ private	float xDeg;
 	private Quaternion toRotation;
 	private Quaternion try1;
 	
+	void Start ()
+	{
+		Main ();
+	}
+	
 	void Update ()
 	{
 		
@@ -38,7 +43,7 @@ private	float xDeg;
 				}
 				
 /// <summary>
-/// Main is not a Unity message, so these defaults apply only if other code calls it.
+/// Main is not a Unity message; Start calls it, so these defaults apply once the script starts.
 /// </summary>
 void Main ()
 	{

@@ -13,6 +13,7 @@ private	float xDeg;
 	
 	void Start()
  {
+		Main ();
  }
 	
 	void FixedUpdate ()
@@ -43,7 +44,7 @@ private	float xDeg;
 	}	
 		
 		/// <summary>
-		/// Main is not a Unity message, so these defaults apply only if other code calls it;
+		/// Main is not a Unity message; Start calls it, so these defaults apply once the script starts;
 		/// IfClicked starts true, so no pass runs without a click.
 		/// </summary>
 		void Main ()

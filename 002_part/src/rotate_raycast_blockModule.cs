@@ -13,7 +13,7 @@ public class rotate_raycast_blockModule : MonoBehaviour
 	
 	void Start ()
 	{
-		
+		Main ();
 	}
 	
 	void FixedUpdate ()
