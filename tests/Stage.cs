@@ -9,16 +9,21 @@ using UnityEngine;
 
 static class Stage
 {
+	static System.Collections.Generic.Dictionary<FieldInfo, object> firstValues;
+
 	/// <summary>An empty scene holding only the Main Camera (at the origin, looking along +z).</summary>
 	public static GameObject New()
 	{
 		Player.Reset();
-		foreach (Type t in typeof(globalvariables).Assembly.GetTypes())
+		if (firstValues == null)
 		{
-			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-			if (t.TypeInitializer != null) t.TypeInitializer.Invoke(null, null);
+			firstValues = new System.Collections.Generic.Dictionary<FieldInfo, object>();
+			foreach (Type t in typeof(globalvariables).Assembly.GetTypes())
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+					if (!f.IsLiteral && !f.IsInitOnly && !t.ContainsGenericParameters) firstValues[f] = f.GetValue(null);
 		}
+		foreach (var first in firstValues)
+			first.Key.SetValue(null, first.Value is Array ? ((Array)first.Value).Clone() : first.Value);
 		return Camera();
 	}
 
