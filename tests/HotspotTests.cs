@@ -23,7 +23,7 @@ public class HotspotTests
 		GameObject tray = Tray(true);
 		Player.Step(2);
 		Assert.True(tray.renderer.enabled);
-		Stage.PointAt(tray.transform.position);
+		Stage.PointAtCentre();
 		Player.Press();
 		Player.Step();
 		Assert.Equal("HighDensityDriveTray", Player.RequestedLevel);
@@ -35,7 +35,7 @@ public class HotspotTests
 		GameObject tray = Tray(false);
 		Player.Step(2);
 		Assert.False(tray.renderer.enabled);
-		Stage.PointAt(tray.transform.position);
+		Stage.PointAtCentre();
 		Player.Press();
 		Player.Step(3);
 		Assert.Null(Player.RequestedLevel);
@@ -48,14 +48,14 @@ public class HotspotTests
 		Stage.Add(tray, typeof(OnMouseOver_denseTray_home));
 		Player.Step(2);
 		Assert.False(Stage.Drawn("Label", " High Density Drive Tray"));
-		Stage.PointAt(tray.transform.position);
+		Stage.PointAtCentre();
 		Player.Step();
 		Assert.True(Stage.Drawn("Label", " High Density Drive Tray"));
 		Player.PointAt(10, 10);
 		Player.Step();
 		Assert.False(Stage.Drawn("Label", " High Density Drive Tray"));
 
-		Stage.PointAt(tray.transform.position);
+		Stage.PointAtCentre();
 		Player.Step();
 		Player.Press();
 		Player.Step();

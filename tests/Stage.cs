@@ -70,12 +70,8 @@ static class Stage
 		return g;
 	}
 
-	/// <summary>Points the mouse at a world point, through the main camera.</summary>
-	public static void PointAt(Vector3 world)
-	{
-		Vector3 s = UnityEngine.Camera.main.WorldToScreenPoint(world);
-		Player.PointAt(s.x, Screen.height - s.y);
-	}
+	/// <summary>Points the mouse at the screen's centre, where each test's part lies, straight ahead.</summary>
+	public static void PointAtCentre() { Player.PointAt(640, 384); }
 
 	/// <summary>Presses the left button on one frame and releases it on the next.</summary>
 	public static void Click(float x, float y)

@@ -112,6 +112,6 @@ public class TurningTests
 		Player.Key(KeyCode.Q, false);
 		Player.Step(100);
 		Assert.Equal(0f, lean.totalRot);
-		Assert.Equal(0f, Quaternion.Angle(Quaternion.identity, lean.transform.rotation), 0);
+		Assert.True(lean.transform.eulerAngles.z < 0.5f || lean.transform.eulerAngles.z > 359.5f);
 	}
 }

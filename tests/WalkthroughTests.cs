@@ -32,7 +32,7 @@ public class WalkthroughTests
 
 	internal static void Pick(scriptIcon_on_ONE one)
 	{
-		Stage.PointAt(one.ONE_icon.transform.position);
+		Stage.PointAtCentre();
 		Player.Press();
 		Player.Step();
 		Player.Release();

@@ -6,39 +6,21 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public class Transform : Component, System.Collections.IEnumerable
+	public class Transform : Component
 	{
-		Transform parentValue;
-		readonly List<Transform> children = new List<Transform>();
 		public Vector3 position { get; set; }
 		public Quaternion rotation { get; set; } = Quaternion.identity;
-		public Vector3 localScale { get; set; } = Vector3.one;
+		public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
 
-		public Transform parent
-		{
-			get { return parentValue; }
-			set
-			{
-				if (parentValue != null) parentValue.children.Remove(this);
-				parentValue = value;
-				if (value != null) value.children.Add(this);
-			}
-		}
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int i) { return children[i]; }
-		public Transform Find(string n) { return children.Find(c => c.name == n); }
-		public System.Collections.IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
+		public Transform parent { get; set; }
 
 		public Vector3 localPosition { get { return position; } set { position = value; } }
-		public Quaternion localRotation { get { return rotation; } set { rotation = value; } }
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
 		public Vector3 localEulerAngles { get { return eulerAngles; } set { eulerAngles = value; } }
 		public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
 		public Vector3 up { get { return rotation * Vector3.up; } }
 		public Vector3 right { get { return rotation * Vector3.right; } }
 
-		public void Translate(Vector3 v) { position += rotation * v; }
-		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
 		public void Rotate(Vector3 eulers, Space relativeTo = Space.Self)
 		{
 			Quaternion q = Quaternion.Euler(eulers);
@@ -60,12 +42,6 @@ namespace UnityEngine
 		public void RotateAround(Vector3 axis, float angle) { rotation = Quaternion.AngleAxis(angle * Mathf.Rad2Deg, axis) * rotation; }
 		/// <summary>Unity 4's old form: about a local axis, angle in radians.</summary>
 		public void RotateAroundLocal(Vector3 axis, float angle) { rotation = rotation * Quaternion.AngleAxis(angle * Mathf.Rad2Deg, axis); }
-		public void LookAt(Transform target) { LookAt(target.position); }
-		public void LookAt(Vector3 point) { LookAt(point, Vector3.up); }
-		public void LookAt(Vector3 point, Vector3 worldUp) { if (point != position) rotation = Quaternion.LookRotation(point - position, worldUp); }
-		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-		public Vector3 TransformPoint(Vector3 p) { return position + rotation * Vector3.Scale(localScale, p); }
 	}
 
 	public class Texture : Object
@@ -78,19 +54,9 @@ namespace UnityEngine
 		public Texture2D(int width, int height) { this.width = width; this.height = height; }
 	}
 	public class Font : Object { }
-	public class Shader : Object
-	{
-		public static Shader Find(string name) { return new Shader { name = name }; }
-	}
-
 	public class Material : Object
 	{
 		public Color color = Color.white;
-		public Texture mainTexture;
-		public Shader shader;
-		public Material() { }
-		public Material(Material source) { color = source.color; mainTexture = source.mainTexture; shader = source.shader; name = source.name; }
-		public Material(Shader shader) { this.shader = shader; }
 	}
 
 	public class Renderer : Component
@@ -100,10 +66,6 @@ namespace UnityEngine
 		public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
 		/// <summary>This object's own material, made on first use as Unity does.</summary>
 		public Material material { get { return materialValue ?? (materialValue = new Material { name = name + " (Instance)" }); } set { materialValue = value; } }
-		public Material sharedMaterial { get { return material; } set { material = value; } }
-		public Material[] materials { get { return new[] { material }; } set { if (value.Length > 0) material = value[0]; } }
-		public bool isVisible { get { return enabledValue && gameObject.activeInHierarchy; } }
-		public Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
 	}
 	public class MeshRenderer : Renderer { }
 
@@ -111,7 +73,7 @@ namespace UnityEngine
 	{
 		bool enabledValue = true;
 		public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
-		public virtual Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
+		internal virtual Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
 		public bool Raycast(Ray ray, out RaycastHit hit, float distance)
 		{
 			hit = new RaycastHit();
@@ -126,8 +88,8 @@ namespace UnityEngine
 	public class BoxCollider : Collider
 	{
 		public Vector3 center;
-		public Vector3 size = Vector3.one;
-		public override Bounds bounds
+		public Vector3 size = new Vector3(1, 1, 1);
+		internal override Bounds bounds
 		{
 			get
 			{
@@ -137,7 +99,6 @@ namespace UnityEngine
 		}
 		static Vector3 Abs(Vector3 v) { return new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z)); }
 	}
-	public class MeshCollider : Collider { }
 
 	public struct RaycastHit
 	{
@@ -146,7 +107,6 @@ namespace UnityEngine
 		public float distance;
 		public Collider collider { get { return colliderValue; } }
 		public Transform transform { get { return colliderValue == null ? null : colliderValue.transform; } }
-		public Rigidbody rigidbody { get { return colliderValue == null ? null : colliderValue.rigidbody; } }
 	}
 
 	public static class Physics
@@ -174,30 +134,12 @@ namespace UnityEngine
 			}
 			return found;
 		}
-		public static bool Raycast(Ray ray, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			RaycastHit h;
-			return Raycast(ray, out h, distance, layerMask);
-		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			return Raycast(new Ray(origin, direction), out hitInfo, distance, layerMask);
-		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, float distance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			return Raycast(new Ray(origin, direction), distance, layerMask);
-		}
 	}
 
 	/// <summary>A perspective camera looking along its transform's forward; fieldOfView is vertical.</summary>
 	public class Camera : Behaviour
 	{
 		public float fieldOfView = 60f;
-		public float nearClipPlane = 0.3f, farClipPlane = 1000f;
-		public bool orthographic;
-		public float orthographicSize = 5f;
-		public Color backgroundColor = Color.black;
-		public float depth;
 
 		public static Camera main
 		{
@@ -212,83 +154,39 @@ namespace UnityEngine
 				return null;
 			}
 		}
-		public float aspect { get { return (float)Screen.width / Screen.height; } }
-		public int pixelWidth { get { return Screen.width; } }
-		public int pixelHeight { get { return Screen.height; } }
 
-		/// <summary>The camera-space direction through a viewport point (0..1 each way), at depth 1.</summary>
-		Vector3 ViewDirection(float vx, float vy)
-		{
-			if (orthographic) return Vector3.forward;
-			float t = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2);
-			return new Vector3((2 * vx - 1) * t * aspect, (2 * vy - 1) * t, 1);
-		}
-		Vector3 ViewOffset(float vx, float vy)
-		{
-			return orthographic ? new Vector3((2 * vx - 1) * orthographicSize * aspect, (2 * vy - 1) * orthographicSize, 0) : Vector3.zero;
-		}
-
-		public Ray ViewportPointToRay(Vector3 p)
-		{
-			Transform t = transform;
-			return new Ray(t.position + t.rotation * ViewOffset(p.x, p.y), t.rotation * ViewDirection(p.x, p.y));
-		}
-		public Ray ScreenPointToRay(Vector3 p) { return ViewportPointToRay(new Vector3(p.x / Screen.width, p.y / Screen.height, p.z)); }
-		/// <summary>z is the distance in front of the camera.</summary>
+		/// <summary>The point z in front of the camera, on the line through a viewport point (0..1 each way).</summary>
 		public Vector3 ViewportToWorldPoint(Vector3 p)
 		{
-			Transform t = transform;
-			return t.position + t.rotation * (ViewOffset(p.x, p.y) + ViewDirection(p.x, p.y) * p.z);
+			float t = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2), aspect = (float)Screen.width / Screen.height;
+			return transform.position + transform.rotation * new Vector3((2 * p.x - 1) * t * aspect * p.z, (2 * p.y - 1) * t * p.z, p.z);
 		}
 		public Vector3 ScreenToWorldPoint(Vector3 p) { return ViewportToWorldPoint(new Vector3(p.x / Screen.width, p.y / Screen.height, p.z)); }
-		public Vector3 WorldToViewportPoint(Vector3 w)
+		public Ray ScreenPointToRay(Vector3 p)
 		{
-			Transform t = transform;
-			Vector3 c = Quaternion.Inverse(t.rotation) * (w - t.position);
-			if (orthographic) return new Vector3((c.x / (orthographicSize * aspect) + 1) / 2, (c.y / orthographicSize + 1) / 2, c.z);
-			float f = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2);
-			return new Vector3((c.x / (c.z * f * aspect) + 1) / 2, (c.y / (c.z * f) + 1) / 2, c.z);
-		}
-		public Vector3 WorldToScreenPoint(Vector3 w)
-		{
-			Vector3 v = WorldToViewportPoint(w);
-			return new Vector3(v.x * Screen.width, v.y * Screen.height, v.z);
+			return new Ray(transform.position, ScreenToWorldPoint(new Vector3(p.x, p.y, 1)) - transform.position);
 		}
 	}
-
-	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
 
 	/// <summary>Velocities are applied to the transform once per frame by the player loop.</summary>
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
 		public Vector3 angularVelocity;
-		public bool isKinematic;
-		public bool useGravity = true;
-		public float mass = 1f;
-		public void AddForce(Vector3 force) { velocity += force / mass * Time.fixedDeltaTime; }
-		public void AddTorque(Vector3 torque) { angularVelocity += torque / mass * Time.fixedDeltaTime; }
 
 		internal void Step(float dt)
 		{
-			if (isKinematic) return;
 			transform.position += velocity * dt;
 			float w = angularVelocity.magnitude;
 			if (w > 0) transform.rotation = Quaternion.AngleAxis(w * dt * Mathf.Rad2Deg, angularVelocity) * transform.rotation;
 		}
 	}
 
-	public class AnimationClip : Object { }
-
 	/// <summary>Records the clip it was asked to play; no animation data is sampled.</summary>
 	public class Animation : Behaviour
 	{
-		public AnimationClip clip;
 		public string playing;
-		public bool isPlaying { get { return playing != null; } }
-		public bool Play() { playing = clip != null ? clip.name : ""; return true; }
 		public bool Play(string animation) { playing = animation; return true; }
-		public void Stop() { playing = null; }
 	}
 
 	public class GUIElement : Behaviour { }
@@ -296,7 +194,6 @@ namespace UnityEngine
 	public class GUITexture : GUIElement
 	{
 		public Texture texture;
-		public Color color = Color.grey;
 		public Rect pixelInset;
 	}
 }

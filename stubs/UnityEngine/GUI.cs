@@ -7,12 +7,10 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum EventType { MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, ScrollWheel = 6, Repaint = 7, Layout = 8, Used = 12, Ignore = 11 }
-	public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
-	public enum ImagePosition { ImageLeft, ImageAbove, ImageOnly, TextOnly }
-	public enum TextClipping { Overflow, Clip }
+	public enum EventType { MouseDown = 0, MouseUp = 1, MouseDrag = 3, Repaint = 7, Used = 12 }
+	public enum ScaleMode { StretchToFill }
+	public enum TextAnchor { UpperLeft, MiddleCenter }
+	public enum FontStyle { Normal, Bold }
 
 	public class Event
 	{
@@ -21,10 +19,6 @@ namespace UnityEngine
 		/// <summary>Top-left based, local to the enclosing window, area or group.</summary>
 		public Vector2 mousePosition;
 		public Vector2 delta;
-		public int button;
-		public int clickCount;
-		public KeyCode keyCode;
-		public bool isMouse { get { return type == EventType.MouseDown || type == EventType.MouseUp || type == EventType.MouseDrag || type == EventType.MouseMove; } }
 		public void Use() { type = EventType.Used; }
 	}
 
@@ -33,15 +27,11 @@ namespace UnityEngine
 		public string text = "";
 		public Texture image;
 		public string tooltip = "";
-		public static GUIContent none { get { return new GUIContent(); } }
 		public GUIContent() { }
 		public GUIContent(string text) { this.text = text; }
 		public GUIContent(Texture image) { this.image = image; }
 		public GUIContent(string text, string tooltip) { this.text = text; this.tooltip = tooltip; }
 		public GUIContent(Texture image, string tooltip) { this.image = image; this.tooltip = tooltip; }
-		public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
-		public GUIContent(string text, Texture image, string tooltip) { this.text = text; this.image = image; this.tooltip = tooltip; }
-		public GUIContent(GUIContent src) { text = src.text; image = src.image; tooltip = src.tooltip; }
 	}
 
 	public class GUIStyleState
@@ -52,58 +42,33 @@ namespace UnityEngine
 
 	public class RectOffset
 	{
-		public int left, right, top, bottom;
-		public RectOffset() { }
-		public RectOffset(int left, int right, int top, int bottom) { this.left = left; this.right = right; this.top = top; this.bottom = bottom; }
+		public int left, right;
 	}
 
 	public class GUIStyle
 	{
 		public string name = "";
-		public GUIStyleState normal = new GUIStyleState(), hover = new GUIStyleState(), active = new GUIStyleState(), focused = new GUIStyleState();
-		public GUIStyleState onNormal = new GUIStyleState(), onHover = new GUIStyleState(), onActive = new GUIStyleState(), onFocused = new GUIStyleState();
+		public GUIStyleState normal = new GUIStyleState(), hover = new GUIStyleState();
 		public Font font;
 		public int fontSize;
 		public FontStyle fontStyle;
 		public TextAnchor alignment;
-		public bool wordWrap, richText, stretchWidth = true, stretchHeight;
-		public float fixedWidth, fixedHeight;
-		public RectOffset padding = new RectOffset(), margin = new RectOffset(), border = new RectOffset(), overflow = new RectOffset();
-		public ImagePosition imagePosition;
-		public TextClipping clipping;
-		public Vector2 contentOffset;
-		public static GUIStyle none { get { return new GUIStyle(); } }
-		public GUIStyle() { }
-		public GUIStyle(GUIStyle other)
-		{
-			name = other.name; font = other.font; fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment;
-			wordWrap = other.wordWrap; richText = other.richText; fixedWidth = other.fixedWidth; fixedHeight = other.fixedHeight;
-			normal = Copy(other.normal); hover = Copy(other.hover); active = Copy(other.active); focused = Copy(other.focused);
-			onNormal = Copy(other.onNormal); onHover = Copy(other.onHover); onActive = Copy(other.onActive); onFocused = Copy(other.onFocused);
-		}
-		static GUIStyleState Copy(GUIStyleState s) { return new GUIStyleState { background = s.background, textColor = s.textColor }; }
+		public bool wordWrap;
+		public RectOffset padding = new RectOffset();
 		/// <summary>A style named in the current skin, as Unity looks it up.</summary>
 		public static implicit operator GUIStyle(string str) { return GUI.skin.GetStyle(str); }
 	}
 
 	public class GUISkin : Object
 	{
-		public Font font;
-		public GUIStyle box = new GUIStyle { name = "box" }, button = new GUIStyle { name = "button" }, label = new GUIStyle { name = "label" };
-		public GUIStyle window = new GUIStyle { name = "window" }, textArea = new GUIStyle { name = "textarea" }, textField = new GUIStyle { name = "textfield" };
-		public GUIStyle toggle = new GUIStyle { name = "toggle" }, horizontalSlider = new GUIStyle { name = "horizontalslider" }, verticalScrollbar = new GUIStyle { name = "verticalscrollbar" };
-		public GUIStyle[] customStyles = new GUIStyle[0];
+		public GUIStyle box = new GUIStyle { name = "box" }, window = new GUIStyle { name = "window" };
 		public GUIStyle GetStyle(string styleName)
 		{
-			foreach (GUIStyle s in new[] { box, button, label, window, textArea, textField, toggle, horizontalSlider, verticalScrollbar })
+			foreach (GUIStyle s in new[] { box, window })
 				if (string.Equals(s.name, styleName, StringComparison.OrdinalIgnoreCase)) return s;
-			foreach (GUIStyle s in customStyles)
-				if (s != null && string.Equals(s.name, styleName, StringComparison.OrdinalIgnoreCase)) return s;
 			return new GUIStyle { name = styleName };
 		}
 	}
-
-	public sealed class GUILayoutOption { }
 
 	/// <summary>One drawn control of a frame: kind, screen rect, text, texture name.</summary>
 	public sealed class DrawnControl
@@ -126,7 +91,6 @@ namespace UnityEngine
 
 		public static Color color = Color.white, backgroundColor = Color.white, contentColor = Color.white;
 		public static bool enabled = true;
-		public static bool changed;
 		public static int depth;
 		public static string tooltip = "";
 		static GUISkin defaultSkin;
@@ -328,7 +292,6 @@ namespace UnityEngine
 		public static void Box(Rect position, GUIContent content, GUIStyle style) { Box(position, content); }
 		public static void DrawTexture(Rect position, Texture image) { Draw("DrawTexture", position, new GUIContent(image)); }
 		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend = true, float imageAspect = 0) { DrawTexture(position, image); }
-		public static string TextField(Rect position, string text) { Draw("TextField", position, new GUIContent(text)); return text; }
 		public static string TextArea(Rect position, string text) { Draw("TextArea", position, new GUIContent(text)); return text; }
 
 		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { return Window(id, clientRect, func, new GUIContent(text)); }
@@ -370,7 +333,6 @@ namespace UnityEngine
 		public static void DragWindow() { DragWindow(new Rect(0, 0, 10000, 10000)); }
 		public static void BringWindowToFront(int windowID) { windowOrder.Remove(windowID); windowOrder.Insert(0, windowID); }
 		public static void BringWindowToBack(int windowID) { windowOrder.Remove(windowID); windowOrder.Add(windowID); }
-		public static void FocusWindow(int windowID) { BringWindowToFront(windowID); }
 
 		public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount) { return SelectionGrid(position, selected, Array.ConvertAll(texts, t => new GUIContent(t)), xCount); }
 		public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount, GUIStyle style) { return SelectionGrid(position, selected, texts, xCount); }
@@ -385,13 +347,11 @@ namespace UnityEngine
 			for (int i = 0; i < content.Length; i++)
 			{
 				Rect cell = new Rect(position.x + i % xCount * w, position.y + i / xCount * h, w, h);
-				if (DoButton(i == selected ? "SelectionGrid selected" : "SelectionGrid", cell, content[i], false)) { selected = i; changed = true; }
+				if (DoButton(i == selected ? "SelectionGrid selected" : "SelectionGrid", cell, content[i], false)) selected = i;
 			}
 			return selected;
 		}
 
-		public static void BeginGroup(Rect position) { Log("Group", position, null, enabled); PushOffset(new Vector2(position.x, position.y)); }
-		public static void EndGroup() { PopOffset(); }
 		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
 		{
 			Log("ScrollView", position, null, enabled);
@@ -434,13 +394,8 @@ namespace UnityEngine
 			cursor += height;
 			return r;
 		}
-		public static void Label(string text, params GUILayoutOption[] options) { GUI.Label(Next(20 * Math.Max(1, text.Split('\n').Length)), text); }
-		public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { Label(text, options); }
-		public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Button(Next(20), text); }
-		public static string TextArea(string text, params GUILayoutOption[] options) { return GUI.TextArea(Next(60), text); }
-		public static string TextArea(string text, int maxLength, params GUILayoutOption[] options) { return TextArea(text, options); }
-		public static void Space(float pixels) { cursor += pixels; }
-		public static GUILayoutOption Width(float width) { return new GUILayoutOption(); }
-		public static GUILayoutOption Height(float height) { return new GUILayoutOption(); }
+		public static void Label(string text) { GUI.Label(Next(20 * Math.Max(1, text.Split('\n').Length)), text); }
+		/// <summary>No typing here: the text stays as it is.</summary>
+		public static string TextArea(string text, int maxLength) { return GUI.TextArea(Next(60), text); }
 	}
 }

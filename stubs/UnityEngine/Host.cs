@@ -9,10 +9,7 @@ namespace UnityEngine
 	{
 		public static float time { get; internal set; }
 		public static float deltaTime { get; internal set; }
-		public static float fixedDeltaTime { get { return 0.02f; } set { } }
 		public static int frameCount { get; internal set; }
-		public static float timeScale = 1f;
-		public static float realtimeSinceStartup { get { return time; } }
 	}
 
 	public static class Screen
@@ -20,34 +17,25 @@ namespace UnityEngine
 		public static int width { get; internal set; } = 1280;
 		public static int height { get; internal set; } = 768;
 		public static bool showCursor = true;
-		public static bool lockCursor;
 	}
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
 	{
-		public int fingerId;
 		public Vector2 position;
 		public Vector2 deltaPosition;
 		public float deltaTime;
-		public int tapCount;
 		public TouchPhase phase;
 	}
 
-	public enum KeyCode
-	{
-		None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
-		A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-		UpArrow = 273, DownArrow, RightArrow, LeftArrow,
-		Mouse0 = 323, Mouse1, Mouse2
-	}
+	public enum KeyCode { None = 0, Q = 113 }
 
 	public static class Input
 	{
 		internal static Vector3 mouse, lastMouse;
 		internal static readonly bool[] buttons = new bool[3], lastButtons = new bool[3];
-		internal static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>(), lastKeys = new HashSet<KeyCode>();
+		internal static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>();
 		internal static Touch[] touchList = new Touch[0];
 
 		/// <summary>In pixels, from the bottom-left corner of the screen.</summary>
@@ -56,9 +44,6 @@ namespace UnityEngine
 		public static bool GetMouseButtonDown(int button) { return buttons[button] && !lastButtons[button]; }
 		public static bool GetMouseButtonUp(int button) { return !buttons[button] && lastButtons[button]; }
 		public static bool GetKey(KeyCode key) { return keys.Contains(key); }
-		public static bool GetKeyDown(KeyCode key) { return keys.Contains(key) && !lastKeys.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return !keys.Contains(key) && lastKeys.Contains(key); }
-		public static bool anyKey { get { return keys.Count > 0 || Array.IndexOf(buttons, true) >= 0; } }
 
 		/// <summary>"Mouse X"/"Mouse Y": the pointer's movement since the last frame, times 0.1.</summary>
 		public static float GetAxis(string axisName)
@@ -67,8 +52,6 @@ namespace UnityEngine
 			{
 				case "Mouse X": return (mouse.x - lastMouse.x) * 0.1f;
 				case "Mouse Y": return (mouse.y - lastMouse.y) * 0.1f;
-				case "Horizontal": return (GetKey(KeyCode.RightArrow) || GetKey(KeyCode.D) ? 1 : 0) - (GetKey(KeyCode.LeftArrow) || GetKey(KeyCode.A) ? 1 : 0);
-				case "Vertical": return (GetKey(KeyCode.UpArrow) || GetKey(KeyCode.W) ? 1 : 0) - (GetKey(KeyCode.DownArrow) || GetKey(KeyCode.S) ? 1 : 0);
 				default: throw new ArgumentException("Input Axis " + axisName + " is not setup.");
 			}
 		}
@@ -76,15 +59,10 @@ namespace UnityEngine
 		public static Touch[] touches { get { return (Touch[])touchList.Clone(); } }
 		public static int touchCount { get { return touchList.Length; } }
 		public static Touch GetTouch(int index) { return touchList[index]; }
-		public static bool multiTouchEnabled = true;
 	}
 
 	public static class Application
 	{
-		public static string loadedLevelName { get; internal set; } = "";
-		public static int loadedLevel { get; internal set; }
-		public static bool isPlaying { get { return true; } }
-
 		/// <summary>Applied at the end of the frame by the player loop.</summary>
 		public static void LoadLevel(string name) { Scene.requestedLevel = name; }
 		public static void LoadLevel(int index) { Scene.requestedLevel = index.ToString(); }
@@ -104,13 +82,11 @@ namespace UnityEngine
 			o.name = path;
 			return o;
 		}
-		public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
 	}
 
 	public static class Debug
 	{
 		public static void Log(object message) { Scene.log.Add(message == null ? "Null" : message.ToString()); }
-		public static void LogWarning(object message) { Log(message); }
 		public static void LogError(object message) { Scene.Event("error: " + message); Log(message); Scene.errors.Add(message + ""); }
 	}
 }

@@ -26,14 +26,11 @@ namespace UnityEngine
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
 		public static void Destroy(Object obj) { if (!ReferenceEquals(obj, null)) obj.OnDestroyed(); }
-		public static void Destroy(Object obj, float t) { Destroy(obj); }
-		public static void DestroyImmediate(Object obj) { Destroy(obj); }
 
 		internal virtual void OnDestroyed() { destroyed = true; }
 	}
 
 	public enum Space { World, Self }
-	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
 	public sealed class GameObject : Object
 	{
@@ -51,7 +48,6 @@ namespace UnityEngine
 			foreach (Type t in components) AddComponent(t);
 		}
 
-		public GameObject gameObject { get { return this; } }
 		public Transform transform { get { return GetComponent<Transform>(); } }
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
@@ -62,8 +58,7 @@ namespace UnityEngine
 
 		/// <summary>Unity 4's active: get or set the object's own active state.</summary>
 		public bool active { get { return activeSelfValue; } set { activeSelfValue = value; } }
-		public bool activeSelf { get { return activeSelfValue; } }
-		public bool activeInHierarchy
+		internal bool activeInHierarchy
 		{
 			get
 			{
@@ -72,7 +67,6 @@ namespace UnityEngine
 				return !destroyed;
 			}
 		}
-		public void SetActive(bool value) { activeSelfValue = value; }
 
 		public Component AddComponent(Type type)
 		{
@@ -84,13 +78,13 @@ namespace UnityEngine
 			if (activeInHierarchy) Scene.Awake(c);
 			return c;
 		}
-		/// <summary>As the inspector's data does: a serialized string, GUIStyle, GUIContent or array
+		/// <summary>As the inspector's data does: a public string, GUIStyle, GUIContent or array
 		/// field that the script leaves null is never null.</summary>
 		static void Serialized(object c)
 		{
 			foreach (System.Reflection.FieldInfo f in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
 			{
-				if (f.GetValue(c) != null || f.IsInitOnly || (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false)) || f.IsDefined(typeof(NonSerializedAttribute), false)) continue;
+				if (f.GetValue(c) != null || f.IsInitOnly || !f.IsPublic || f.IsDefined(typeof(NonSerializedAttribute), false)) continue;
 				Type t = f.FieldType;
 				if (t == typeof(string)) f.SetValue(c, "");
 				else if (t == typeof(GUIStyle) || t == typeof(GUIContent)) f.SetValue(c, Activator.CreateInstance(t));
@@ -98,7 +92,6 @@ namespace UnityEngine
 			}
 		}
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-		public Component AddComponent(string className) { return AddComponent(Scene.FindType(className)); }
 
 		public Component GetComponent(Type type)
 		{
@@ -112,14 +105,6 @@ namespace UnityEngine
 			foreach (Component c in components)
 				if (!c.destroyed && c.GetType().Name == type) return c;
 			return null;
-		}
-		public Component[] GetComponents(Type type) { return components.FindAll(c => !c.destroyed && type.IsInstanceOfType(c)).ToArray(); }
-
-		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (Component c in components.ToArray())
-				if (c is MonoBehaviour) Scene.Send((MonoBehaviour)c, methodName, value == null ? null : new object[] { value });
 		}
 
 		/// <summary>By name, or by a path of names from a root object ("DF850SF/Cube").</summary>
@@ -136,17 +121,6 @@ namespace UnityEngine
 			}
 			return null;
 		}
-		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-		public static GameObject FindGameObjectWithTag(string tag)
-		{
-			GameObject[] all = FindGameObjectsWithTag(tag);
-			return all.Length > 0 ? all[0] : null;
-		}
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			return Scene.objects.FindAll(g => !g.destroyed && g.activeInHierarchy && g.tag == tag).ToArray();
-		}
-		public bool CompareTag(string t) { return tag == t; }
 
 		internal override void OnDestroyed()
 		{
@@ -172,10 +146,6 @@ namespace UnityEngine
 		public Component GetComponent(Type type) { return gameObjectValue.GetComponent(type); }
 		public T GetComponent<T>() where T : Component { return gameObjectValue.GetComponent<T>(); }
 		public Component GetComponent(string type) { return gameObjectValue.GetComponent(type); }
-		public Component[] GetComponents(Type type) { return gameObjectValue.GetComponents(type); }
-		public void SendMessage(string methodName) { gameObjectValue.SendMessage(methodName); }
-		public void SendMessage(string methodName, object value) { gameObjectValue.SendMessage(methodName, value); }
-		public bool CompareTag(string t) { return tag == t; }
 
 		internal override void OnDestroyed()
 		{
@@ -201,35 +171,14 @@ namespace UnityEngine
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool started;
 		internal int guiDepth;
-		public bool useGUILayout = true;
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return Scene.StartCoroutine(this, routine); }
 		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
-		public Coroutine StartCoroutine(string methodName)
-		{
-			System.Reflection.MethodInfo m = Scene.FindMessage(GetType(), methodName);
-			return m == null ? null : StartCoroutine((IEnumerator)m.Invoke(this, null));
-		}
-		public void StopAllCoroutines() { Scene.StopCoroutines(this); }
-		public void Invoke(string methodName, float time) { Scene.Send(this, methodName, null); }
 		public static void print(object message) { Debug.Log(message); }
 	}
-
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class SerializeField : Attribute { }
-	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute { }
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class RequireComponent : Attribute { public RequireComponent(Type t) { } }
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class ExecuteInEditMode : Attribute { }
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
 }

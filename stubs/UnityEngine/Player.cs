@@ -40,7 +40,6 @@ namespace StandIn
 			Array.Clear(Input.buttons, 0, 3);
 			Array.Clear(Input.lastButtons, 0, 3);
 			Input.keys.Clear();
-			Input.lastKeys.Clear();
 			Input.touchList = new Touch[0];
 			GUI.Reset();
 			mouseOver = mouseDown = null;
@@ -83,8 +82,6 @@ namespace StandIn
 			Gui();
 			Input.lastMouse = Input.mouse;
 			Array.Copy(Input.buttons, Input.lastButtons, 3);
-			Input.lastKeys.Clear();
-			Input.lastKeys.UnionWith(Input.keys);
 			Input.touchList = new Touch[0];
 			if (Scene.requestedLevel != null)
 			{
@@ -93,7 +90,6 @@ namespace StandIn
 				Scene.Event("LoadLevel " + RequestedLevel);
 				Scene.Clear();
 				mouseOver = mouseDown = null;
-				Application.loadedLevelName = RequestedLevel;
 			}
 		}
 
@@ -155,7 +151,6 @@ namespace StandIn
 				List<MonoBehaviour> ordered = new List<MonoBehaviour>(scripts);
 				ordered.Sort((x, y) => x.guiDepth != y.guiDepth ? sign * x.guiDepth.CompareTo(y.guiDepth) : scripts.IndexOf(x).CompareTo(scripts.IndexOf(y)));
 				GUI.BeginEvent(type, mouse, delta);
-				if (type != EventType.Repaint) Event.current.button = Math.Max(b, was);
 				foreach (MonoBehaviour s in ordered)
 				{
 					if (s.destroyed || !s.enabled) continue;

@@ -57,16 +57,6 @@ namespace UnityEngine
 			if (b != null) Send(b, "Awake", null);
 		}
 
-		internal static Type FindType(string name)
-		{
-			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-			{
-				Type t = a.GetType(name);
-				if (t != null) return t;
-			}
-			throw new ArgumentException("No script class named " + name);
-		}
-
 		/// <summary>The enabled behaviours of active objects, in scene order.</summary>
 		internal static List<MonoBehaviour> Behaviours()
 		{
@@ -99,12 +89,6 @@ namespace UnityEngine
 			Advance(r);
 			if (!r.handle.done) routines.Add(r);
 			return r.handle;
-		}
-
-		internal static void StopCoroutines(MonoBehaviour owner)
-		{
-			foreach (Routine r in routines) if (r.owner == (object)owner) r.handle.done = true;
-			routines.RemoveAll(r => r.handle.done);
 		}
 
 		static void Advance(Routine r)
