@@ -29,15 +29,6 @@ public class MenuTests
 		Assert.Equal("splash", Player.RequestedLevel);
 	}
 
-	static void Hold(float x, float y)
-	{
-		Player.PointAt(x, y);
-		Player.Press();
-		Player.Step(2);
-		Player.Release();
-		Player.Step();
-	}
-
 	[Fact]
 	public void ProductListOpensAndItsPickLoadsTheModelAndSendsThePartsHome()
 	{
@@ -48,10 +39,10 @@ public class MenuTests
 		Transform part = one.gameObject_ONE.transform;
 		part.position = new Vector3(9, 9, 9);
 		Assert.False(Stage.Drawn("RepeatButton", "Gizmo"));
-		Hold(100, 30);
+		Stage.Click(100, 30, 2);
 		Assert.True(Stage.Drawn("RepeatButton", "Gizmo"));
 		// The fourth row lies under the 50 px header: y = 5 + 50 * 4.
-		Hold(100, 230);
+		Stage.Click(100, 230, 2);
 		Assert.Equal("Gizmo", Player.RequestedLevel);
 		Assert.Equal(new Vector3(1, 2, 3), part.position);
 		Assert.False(globalvariables.touchedIcon_ONE);
@@ -78,7 +69,7 @@ public class MenuTests
 		Stage.Add(Stage.Camera(), typeof(MyGui), typeof(comboBox_touchscreen_new));
 		Player.Step();
 		Assert.Contains(Player.DrawLog, c => c.kind == "RepeatButton" && c.text == "Block Module" && !c.enabled);
-		Hold(100, 30);
+		Stage.Click(100, 30, 2);
 		Assert.False(globalvariables.editing);
 		Assert.Single(Player.DrawLog);
 	}
@@ -91,13 +82,13 @@ public class MenuTests
 		{
 			Stage.Add(Stage.New(), typeof(helpfile));
 			Player.Step();
-			Hold(1280 - 240 + 60 * i + 25, 25);
+			Stage.Click(1280 - 240 + 60 * i + 25, 25, 2);
 			Assert.Equal(levels[i], Player.RequestedLevel);
 		}
 		Assert.False(Player.QuitRequested);
 		Stage.Add(Stage.New(), typeof(helpfile));
 		Player.Step();
-		Hold(1280 - 60 + 25, 25);
+		Stage.Click(1280 - 60 + 25, 25, 2);
 		Assert.True(Player.QuitRequested);
 	}
 

@@ -73,12 +73,12 @@ static class Stage
 	/// <summary>Points the mouse at the screen's centre, where each test's part lies, straight ahead.</summary>
 	public static void PointAtCentre() { Player.PointAt(640, 384); }
 
-	/// <summary>Presses the left button on one frame and releases it on the next.</summary>
-	public static void Click(float x, float y)
+	/// <summary>Presses the left button for some frames (one by default), then releases it for a frame.</summary>
+	public static void Click(float x, float y, int frames = 1)
 	{
 		Player.PointAt(x, y);
 		Player.Press();
-		Player.Step();
+		Player.Step(frames);
 		Player.Release();
 		Player.Step();
 	}

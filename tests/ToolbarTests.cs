@@ -5,15 +5,6 @@ using Xunit;
 /// <summary>Job 10: the camera toolbars.</summary>
 public class ToolbarTests
 {
-	static void Hold(float x, float y, int frames)
-	{
-		Player.PointAt(x, y);
-		Player.Press();
-		Player.Step(frames);
-		Player.Release();
-		Player.Step();
-	}
-
 	[Fact]
 	public void BlockModuleToolbarRaisesHelpAndGoesHomeResettingThePickedPart()
 	{
@@ -26,11 +17,11 @@ public class ToolbarTests
 		Assert.Contains(Player.DrawLog, c => c.kind == "Window" && c.rect.x == -384 && c.rect.y == 698);
 		Assert.False(Stage.Drawn("DrawTexture", "tex_help"));
 
-		Hold(-384 + 1058 + 20, 698 + 17 + 20, 2);
+		Stage.Click(-384 + 1058 + 20, 698 + 17 + 20, 2);
 		Assert.True(globalvariables.Help_BlkModule_but_clicked);
 		Assert.True(Stage.Drawn("DrawTexture", "tex_help"));
 		// The help panel's close button: window-local (746, 115), the window at (240, 156).
-		Hold(240 + 746 + 20, 156 + 115 + 20, 1);
+		Stage.Click(240 + 746 + 20, 156 + 115 + 20, 1);
 		Assert.False(globalvariables.Help_BlkModule_but_clicked);
 		Assert.False(Stage.Drawn("DrawTexture", "tex_help"));
 
@@ -57,11 +48,11 @@ public class ToolbarTests
 		cam.camera.fieldOfView = 10;
 		Player.Step();
 		// Zoom out (-) at (60, height - 38), zoom in (+) at (10, height - 38), each 30 x 30.
-		Hold(70, 768 - 28, 50);
+		Stage.Click(70, 768 - 28, 50);
 		Assert.InRange(cam.camera.fieldOfView, 14.5f, 15.5f);
-		Hold(70, 768 - 28, 200);
+		Stage.Click(70, 768 - 28, 200);
 		Assert.InRange(cam.camera.fieldOfView, 21.1f, 21.2f);
-		Hold(20, 768 - 28, 300);
+		Stage.Click(20, 768 - 28, 300);
 		Assert.InRange(cam.camera.fieldOfView, 2.9f, 3f);
 		Assert.Empty(Player.Errors);
 	}

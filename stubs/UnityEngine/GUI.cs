@@ -93,9 +93,7 @@ namespace UnityEngine
 		public static bool enabled = true;
 		public static int depth;
 		public static string tooltip = "";
-		static GUISkin defaultSkin;
-		static GUISkin skinValue;
-		public static GUISkin skin { get { return skinValue ?? (skinValue = defaultSkin ?? (defaultSkin = new GUISkin { name = "GameSkin" })); } set { skinValue = value; } }
+		public static GUISkin skin { get; } = new GUISkin { name = "GameSkin" };
 
 		// --- the state of the current event ---
 		internal static readonly List<DrawnControl> drawLog = new List<DrawnControl>();
@@ -156,7 +154,6 @@ namespace UnityEngine
 		{
 			color = backgroundColor = contentColor = Color.white;
 			enabled = true;
-			skinValue = null;
 			depth = owner.guiDepth;
 			scope = owner.GetHashCode() + "";
 			controlCount = 0;
@@ -196,7 +193,8 @@ namespace UnityEngine
 			currentWindow = -1;
 			clipped = false;
 			SetOffset(Vector2.zero);
-			if (e.type == EventType.MouseUp || (e.type == EventType.Used && !Input.GetMouseButton(0))) hotControl = null;
+			// Once the button is up no control holds the press.
+			if (!Input.GetMouseButton(0)) hotControl = null;
 		}
 
 		static void SetOffset(Vector2 o)

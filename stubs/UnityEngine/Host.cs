@@ -42,7 +42,6 @@ namespace UnityEngine
 		public static Vector3 mousePosition { get { return mouse; } }
 		public static bool GetMouseButton(int button) { return buttons[button]; }
 		public static bool GetMouseButtonDown(int button) { return buttons[button] && !lastButtons[button]; }
-		public static bool GetMouseButtonUp(int button) { return !buttons[button] && lastButtons[button]; }
 		public static bool GetKey(KeyCode key) { return keys.Contains(key); }
 
 		/// <summary>"Mouse X"/"Mouse Y": the pointer's movement since the last frame, times 0.1.</summary>

@@ -9,7 +9,7 @@ namespace StandIn
 	public static class Player
 	{
 		internal static double Now;
-		static GameObject mouseOver, mouseDown;
+		static GameObject mouseOver;
 
 		/// <summary>Each level request, URL, quit and logged error, as it happens.</summary>
 		public static Action<string> OnEvent { get { return Scene.onEvent; } set { Scene.onEvent = value; } }
@@ -42,7 +42,7 @@ namespace StandIn
 			Input.keys.Clear();
 			Input.touchList = new Touch[0];
 			GUI.Reset();
-			mouseOver = mouseDown = null;
+			mouseOver = null;
 		}
 
 		public static void SetScreen(int width, int height) { Screen.width = width; Screen.height = height; }
@@ -59,8 +59,8 @@ namespace StandIn
 			for (int i = 0; i < frames; i++) Step();
 		}
 
-		/// <summary>One frame: Start, FixedUpdate, Update, the mouse messages, coroutines, LateUpdate,
-		/// OnGUI per event, then a requested level clears the scene.</summary>
+		/// <summary>One frame: Start, FixedUpdate, Update, the mouse messages, coroutines, OnGUI per
+		/// event, then a requested level clears the scene.</summary>
 		public static void Step()
 		{
 			Time.frameCount++;
@@ -68,7 +68,7 @@ namespace StandIn
 			Time.time = (float)Now;
 			Time.deltaTime = 0.02f;
 			foreach (MonoBehaviour b in Scene.Behaviours())
-				if (!b.started && b.enabled) { b.started = true; Scene.Send(b, "Start", null); }
+				if (!b.started && b.enabled) { b.started = true; Scene.Send(b, "Start"); }
 			Send("FixedUpdate");
 			foreach (GameObject g in Scene.objects.ToArray())
 			{
@@ -78,7 +78,6 @@ namespace StandIn
 			Send("Update");
 			MouseMessages();
 			Scene.RunCoroutines();
-			Send("LateUpdate");
 			Gui();
 			Input.lastMouse = Input.mouse;
 			Array.Copy(Input.buttons, Input.lastButtons, 3);
@@ -89,14 +88,14 @@ namespace StandIn
 				Scene.requestedLevel = null;
 				Scene.Event("LoadLevel " + RequestedLevel);
 				Scene.Clear();
-				mouseOver = mouseDown = null;
+				mouseOver = null;
 			}
 		}
 
 		static void Send(string message)
 		{
 			foreach (MonoBehaviour b in Scene.Behaviours())
-				if (b.started && b.enabled && !b.destroyed) Scene.Send(b, message, null);
+				if (b.started && b.enabled && !b.destroyed) Scene.Send(b, message);
 		}
 
 		static void SendTo(GameObject g, string message)
@@ -105,11 +104,11 @@ namespace StandIn
 			foreach (Component c in g.components.ToArray())
 			{
 				MonoBehaviour b = c as MonoBehaviour;
-				if (b != null && b.enabled && !b.destroyed) Scene.Send(b, message, null);
+				if (b != null && b.enabled && !b.destroyed) Scene.Send(b, message);
 			}
 		}
 
-		/// <summary>OnMouseEnter/Over/Exit/Down/Up to the object whose collider is under the mouse.</summary>
+		/// <summary>OnMouseEnter/Over/Exit/Down to the object whose collider is under the mouse.</summary>
 		static void MouseMessages()
 		{
 			Camera cam = Camera.main;
@@ -122,14 +121,7 @@ namespace StandIn
 				SendTo(now, "OnMouseEnter");
 			}
 			SendTo(now, "OnMouseOver");
-			if (Input.GetMouseButtonDown(0) && now != null) { mouseDown = now; SendTo(now, "OnMouseDown"); }
-			if (Input.GetMouseButton(0) && mouseDown != null) SendTo(mouseDown, "OnMouseDrag");
-			if (Input.GetMouseButtonUp(0) && mouseDown != null)
-			{
-				SendTo(mouseDown, "OnMouseUp");
-				if (mouseDown == now) SendTo(now, "OnMouseUpAsButton");
-				mouseDown = null;
-			}
+			if (Input.GetMouseButtonDown(0)) SendTo(now, "OnMouseDown");
 		}
 
 		/// <summary>The mouse event of the frame, if any, then Repaint; lower GUI.depth on top.</summary>
@@ -155,7 +147,7 @@ namespace StandIn
 				{
 					if (s.destroyed || !s.enabled) continue;
 					GUI.BeginCall(s);
-					Scene.Send(s, "OnGUI", null);
+					Scene.Send(s, "OnGUI");
 					GUI.EndCall(s);
 				}
 				GUI.EndEvent();

@@ -29,24 +29,23 @@ namespace UnityEngine
 			if (messages.TryGetValue(key, out m)) return m;
 			for (Type t = type; m == null && t != null && t != typeof(MonoBehaviour); t = t.BaseType)
 				foreach (MethodInfo c in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (c.Name == name && c.GetParameters().Length <= 1) { m = c; break; }
+					if (c.Name == name && c.GetParameters().Length == 0) { m = c; break; }
 			messages[key] = m;
 			return m;
 		}
 
 		/// <summary>Calls the message; an exception is logged, as Unity does, and play goes on.
 		/// A message that returns IEnumerator runs as a coroutine.</summary>
-		internal static bool Send(MonoBehaviour b, string name, object[] args)
+		internal static void Send(MonoBehaviour b, string name)
 		{
 			MethodInfo m = FindMessage(b.GetType(), name);
-			if (m == null) return false;
+			if (m == null) return;
 			try
 			{
-				object r = m.Invoke(b, m.GetParameters().Length == 0 ? null : args ?? new object[1]);
+				object r = m.Invoke(b, null);
 				if (r is IEnumerator) StartCoroutine(b, (IEnumerator)r);
 			}
 			catch (TargetInvocationException e) { LogException(e.InnerException); }
-			return true;
 		}
 
 		internal static void LogException(Exception e) { Debug.LogError(e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace); }
@@ -54,7 +53,7 @@ namespace UnityEngine
 		internal static void Awake(Component c)
 		{
 			MonoBehaviour b = c as MonoBehaviour;
-			if (b != null) Send(b, "Awake", null);
+			if (b != null) Send(b, "Awake");
 		}
 
 		/// <summary>The enabled behaviours of active objects, in scene order.</summary>
