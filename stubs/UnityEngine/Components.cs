@@ -48,11 +48,7 @@ namespace UnityEngine
 	{
 		public int width = 64, height = 64;
 	}
-	public class Texture2D : Texture
-	{
-		public Texture2D() { }
-		public Texture2D(int width, int height) { this.width = width; this.height = height; }
-	}
+	public class Texture2D : Texture { }
 	public class Font : Object { }
 	public class Material : Object
 	{
@@ -74,12 +70,12 @@ namespace UnityEngine
 		bool enabledValue = true;
 		public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
 		internal virtual Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
-		public bool Raycast(Ray ray, out RaycastHit hit, float distance)
+		internal bool Raycast(Ray ray, out RaycastHit hit, float distance)
 		{
 			hit = new RaycastHit();
 			float d;
 			if (!bounds.IntersectRay(ray, out d) || d > distance) return false;
-			hit = new RaycastHit { colliderValue = this, point = ray.GetPoint(d), distance = d };
+			hit = new RaycastHit { colliderValue = this, distance = d };
 			return true;
 		}
 	}
@@ -103,10 +99,8 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		internal Collider colliderValue;
-		public Vector3 point;
-		public float distance;
+		internal float distance;
 		public Collider collider { get { return colliderValue; } }
-		public Transform transform { get { return colliderValue == null ? null : colliderValue.transform; } }
 	}
 
 	public static class Physics

@@ -29,7 +29,7 @@ namespace UnityEngine
 		public TouchPhase phase;
 	}
 
-	public enum KeyCode { None = 0, Q = 113 }
+	public enum KeyCode { Q = 113 }
 
 	public static class Input
 	{
@@ -73,11 +73,9 @@ namespace UnityEngine
 	/// <summary>No assets ship: each load is a blank placeholder of the asked type, named after the path.</summary>
 	public static class Resources
 	{
-		public static Object Load(string path) { return Load(path, typeof(Texture2D)); }
 		public static Object Load(string path, Type systemTypeInstance)
 		{
-			Type t = systemTypeInstance == typeof(Texture) || systemTypeInstance == typeof(Object) ? typeof(Texture2D) : systemTypeInstance;
-			Object o = t == typeof(GameObject) ? new GameObject(path) : (Object)Activator.CreateInstance(t);
+			Object o = (Object)Activator.CreateInstance(systemTypeInstance);
 			o.name = path;
 			return o;
 		}
