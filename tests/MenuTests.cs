@@ -34,18 +34,14 @@ public class MenuTests
 	{
 		scriptIcon_on_ONE one = WalkthroughTests.Scene();
 		one.GetComponent<comboBox_touchscreen_new>().ObjectisMainCamera = one.gameObject;
-		WalkthroughTests.Pick(one);
-		Player.Step(230);
-		Transform part = one.gameObject_ONE.transform;
-		part.position = new Vector3(9, 9, 9);
+		Transform part = WalkthroughTests.PickedAndMoved(one);
 		Assert.False(Stage.Drawn("RepeatButton", "Gizmo"));
 		Stage.Click(100, 30, 2);
 		Assert.True(Stage.Drawn("RepeatButton", "Gizmo"));
 		// The fourth row lies under the 50 px header: y = 5 + 50 * 4.
 		Stage.Click(100, 230, 2);
 		Assert.Equal("Gizmo", Player.RequestedLevel);
-		Assert.Equal(new Vector3(1, 2, 3), part.position);
-		Assert.False(globalvariables.touchedIcon_ONE);
+		WalkthroughTests.AssertSentHome(part);
 	}
 
 	[Fact]

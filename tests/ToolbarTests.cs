@@ -25,16 +25,10 @@ public class ToolbarTests
 		Assert.False(globalvariables.Help_BlkModule_but_clicked);
 		Assert.False(Stage.Drawn("DrawTexture", "tex_help"));
 
-		WalkthroughTests.Pick(one);
-		Player.Step(230);
-		Transform part = one.gameObject_ONE.transform;
-		part.position = new Vector3(9, 9, 9);
-		Player.PointAt(-384 + 1115 + 20, 698 + 17 + 20);
-		Player.Press();
-		Player.Step(2);
+		Transform part = WalkthroughTests.PickedAndMoved(one);
+		Stage.Click(-384 + 1115 + 20, 698 + 17 + 20, 2);
 		Assert.Equal("startPage", Player.RequestedLevel);
-		Assert.Equal(new Vector3(1, 2, 3), part.position);
-		Assert.False(globalvariables.touchedIcon_ONE);
+		WalkthroughTests.AssertSentHome(part);
 	}
 
 	[Fact]

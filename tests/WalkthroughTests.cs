@@ -38,6 +38,23 @@ public class WalkthroughTests
 		Player.Release();
 	}
 
+	/// <summary>Picks the part, waits until it is captioned, then moves it away from its follow cube.</summary>
+	internal static Transform PickedAndMoved(scriptIcon_on_ONE one)
+	{
+		Pick(one);
+		Player.Step(230);
+		Transform part = one.gameObject_ONE.transform;
+		part.position = new Vector3(9, 9, 9);
+		return part;
+	}
+
+	/// <summary>home_buttonClicked put the part back on its follow cube and cleared the pick.</summary>
+	internal static void AssertSentHome(Transform part)
+	{
+		Assert.Equal(new Vector3(1, 2, 3), part.position);
+		Assert.False(globalvariables.touchedIcon_ONE);
+	}
+
 	[Fact]
 	public void PickingThePartHidesTheOthersFadesAndCaptionsAndTheCrossPutsItBack()
 	{
