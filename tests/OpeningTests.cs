@@ -53,4 +53,21 @@ public class OpeningTests
 		Player.Step();
 		Assert.False(box.enabled);
 	}
+
+	[Fact]
+	public void FirstClickOnTheDriveSwapsItsRenderersAndTheNextLoadsTheSplash()
+	{
+		Stage.New();
+		GameObject drive = Stage.Box("drive", new Vector3(0, 0, 10), 2);
+		Stage.Add(drive, typeof(ny));
+		ny swap = drive.GetComponent<ny>();
+		swap.renderer22.enabled = false;
+		Player.Step();
+		Stage.Click(640, 384);
+		Assert.Null(Player.RequestedLevel);
+		Assert.False(swap.renderer3.enabled);
+		Assert.True(swap.renderer22.enabled);
+		Stage.Click(20, 20);
+		Assert.Equal("splash", Player.RequestedLevel);
+	}
 }

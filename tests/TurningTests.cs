@@ -68,17 +68,27 @@ public class TurningTests
 		Assert.Equal(after, item.transform.rotation);
 	}
 
-	[Fact]
-	public void PressOnTheBackgroundClosesTheOpenProductList()
+	[Theory]
+	[InlineData(typeof(MyGui), typeof(comboBox_touchscreen_new), typeof(touchScreen_rotate))]
+	[InlineData(typeof(MyGui_DenseTray), typeof(comboBox_Highdensitydrive), typeof(touchScreen_rotate_DenseTray))]
+	[InlineData(typeof(MyGUI_Tomahawk), typeof(ComboBox_storage), typeof(Touch_BG_button))]
+	[InlineData(typeof(MyGUI_Tomahawk), typeof(comboBox_highlyAccelearated), typeof(touchScreen_Rotate_Tomahawk))]
+	public void PressOnTheBackgroundClosesTheOpenProductList(System.Type caption, System.Type list, System.Type background)
 	{
 		GameObject cam = Stage.New();
-		Stage.Box("background", new Vector3(0, 0, 50), 100, 20, "opaque_button");
-		Stage.Add(cam, typeof(MyGui), typeof(comboBox_touchscreen_new), typeof(touchScreen_rotate));
+		// The background wall lies behind the part; both are on the click layer (20).
+		Stage.Box("background", new Vector3(0, 0, 50), 60, 20, "opaque_button");
+		Stage.Box("part", new Vector3(0, 0, 10), 2, 20);
+		Stage.Add(cam, caption, list, background);
+		list.GetField("items").SetValue(cam.GetComponent(list), new[] { "Standard Drive", "Highly Accelerated Flash", "High Density Drive", "Gizmo", "Block Module" });
 		Player.Step();
 		Stage.Click(100, 30);
 		Assert.True(globalvariables.editing);
+		Stage.Click(640, 384);
+		Assert.True(globalvariables.editing);
 		Stage.Click(640, 600);
 		Assert.False(globalvariables.editing);
+		Assert.Empty(Player.Errors);
 	}
 
 	[Fact]

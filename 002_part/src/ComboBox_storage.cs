@@ -110,7 +110,7 @@ public class ComboBox_storage : MonoBehaviour
 			if (globalvariables.editing)
 			{
 				guiDepth = 1;
-				touchScreen_rotate.guiDepth = 0;
+				Touch_BG_button.guiDepth = 0;
 				// Opening the list clears the help, resource and contact flags so their panels
 				// close.
 				globalvariables.Help_Tomahawk_but_clicked = false;
@@ -126,7 +126,7 @@ public class ComboBox_storage : MonoBehaviour
 						guiDepth = 1;
 						selectedItem = items[i];
 						globalvariables.editing = false;
-						touchScreen_rotate.guiDepth = 0;
+						Touch_BG_button.guiDepth = 0;
 					}
 				}
 			}

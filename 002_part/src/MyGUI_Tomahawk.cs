@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// The caption strip of its scene; the icon and menu scripts only switch it on and off.
+/// This file gives it no behaviour of its own; the icon and menu scripts only switch it on and
+/// off.
 /// </summary>
 public class MyGUI_Tomahawk : MonoBehaviour
 {

@@ -102,7 +102,7 @@ if (button_style1 == null) {
             if (globalvariables.editing == true)
             {
                 guiDepth = 1;
-                touchScreen_rotate.guiDepth = 0;
+                touchScreen_rotate_DenseTray.guiDepth = 0;
                 // Opening the list also closes the help, resources and contact panels through
                 // their shared flags.
                 globalvariables.Help_HighDensity_but_clicked =false;
@@ -126,7 +126,7 @@ if (button_style1 == null) {
                         // The choice is stored here and acted on in Update, not in this GUI pass.
                         selectedItem = items[i];
                         globalvariables.editing = false;
-                        touchScreen_rotate.guiDepth = 0;
+                        touchScreen_rotate_DenseTray.guiDepth = 0;
                     }
             }
         }

@@ -96,7 +96,7 @@ public class comboBox_highlyAccelearated : MonoBehaviour
             if (globalvariables.editing)
 {
                 guiDepth = 1;
-                touchScreen_rotate.guiDepth = 0;
+                touchScreen_Rotate_Tomahawk.guiDepth = 0;
                 // Opening the menu clears the help, resource and contact flags, so those panels do
                 // not stay up underneath the list.
                 globalvariables.Help_Tomahawk_but_clicked = false;
@@ -114,7 +114,7 @@ public class comboBox_highlyAccelearated : MonoBehaviour
                         guiDepth = 1;
                         selectedItem = items[i];
                         globalvariables.editing = false;
-                        touchScreen_rotate.guiDepth = 0;
+                        touchScreen_Rotate_Tomahawk.guiDepth = 0;
                     }
                 }
             }

@@ -45,7 +45,7 @@ public partial class globalvariables : MonoBehaviour
     public static bool InOutFlag = true;
 
     [NonSerialized]
-    public static bool InOutFlag2 = true;
+    public static bool InOutFlag2 = false;
 
     [NonSerialized]
     public static int clickCount = 1;

@@ -133,7 +133,9 @@ namespace UnityEngine
 	/// <summary>A perspective camera looking along its transform's forward; fieldOfView is vertical.</summary>
 	public class Camera : Behaviour
 	{
-		public float fieldOfView = 60f;
+		float fov = 60f;
+		/// <summary>Kept within 1..179 degrees, as the engine does.</summary>
+		public float fieldOfView { get { return fov; } set { fov = Mathf.Clamp(value, 1f, 179f); } }
 
 		public static Camera main
 		{
