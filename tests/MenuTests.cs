@@ -54,11 +54,7 @@ public class MenuTests
 		cam.GetComponent<scriptOnIcon_for_windows>().HD_To_LookAt_object.transform.position = new Vector3(0, 0, 5);
 		cam.GetComponent<ComboBox_touchscreen_new1>().items = new[] { "a", "b", "c", "d" };
 		Player.Step();
-		Stage.PointAtCentre();
-		Player.Press();
-		Player.Step();
-		Player.Release();
-		Player.Step();
+		Stage.Click(640, 384);
 		Assert.True(globalvariables.touchedIcon_SF);
 
 		Player.Reset();

@@ -79,11 +79,7 @@ public class WalkthroughTests
 
 		// The panel has risen to 115 px: its cross is at area-local (-10, -10), 50 x 50.
 		one.gameObject_ONE.transform.position = new Vector3(9, 9, 9);
-		Player.PointAt(20, Screen.height - 115 + 5);
-		Player.Press();
-		Player.Step(2);
-		Player.Release();
-		Player.Step();
+		Stage.Click(20, Screen.height - 115 + 5, 2);
 		Assert.Equal(new Vector3(1, 2, 3), one.gameObject_ONE.transform.position);
 		Assert.True(one.GetComponent<scriptIcon_on_TWO>().enabled);
 		Assert.Equal(8f, one.camera.fieldOfView);

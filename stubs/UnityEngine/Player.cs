@@ -2,6 +2,7 @@
 // tests put the input, step frames and read what was drawn, asked for and logged.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace StandIn
@@ -140,8 +141,7 @@ namespace StandIn
 				List<MonoBehaviour> scripts = Scene.Behaviours().FindAll(s => s.started && Scene.FindMessage(s.GetType(), "OnGUI") != null);
 				// Lower depth first for input, higher depth first (drawn under) for Repaint; ties in scene order.
 				int sign = type == EventType.Repaint ? -1 : 1;
-				List<MonoBehaviour> ordered = new List<MonoBehaviour>(scripts);
-				ordered.Sort((x, y) => x.guiDepth != y.guiDepth ? sign * x.guiDepth.CompareTo(y.guiDepth) : scripts.IndexOf(x).CompareTo(scripts.IndexOf(y)));
+				List<MonoBehaviour> ordered = scripts.OrderBy(s => sign * s.guiDepth).ToList();
 				GUI.BeginEvent(type, mouse, delta);
 				foreach (MonoBehaviour s in ordered)
 				{
