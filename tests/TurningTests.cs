@@ -118,7 +118,7 @@ public class TurningTests
 		Assert.InRange(lean.transform.eulerAngles.z, 100, 120);
 		Player.Step(100);
 		Assert.Equal(Mathf.PI, lean.totalRot);
-		Assert.InRange(lean.transform.eulerAngles.z, 170, 180);
+		Assert.InRange(lean.transform.eulerAngles.z, 179.9f, 180.1f);
 		Player.Key(KeyCode.Q, false);
 		Player.Step(100);
 		Assert.Equal(0f, lean.totalRot);

@@ -15,18 +15,20 @@ public class leaning : MonoBehaviour {
 			float rotateBy = 180 * Time.deltaTime;
 			// totalRot is kept in radians between 0 and PI. At 60 fps a frame adds 3 degrees,
 			// about 0.052 rad.
+			float prevRot = totalRot;
 			totalRot = totalRot + rotateBy*Mathf.PI / 180;
 			print ("rotateBy =" + rotateBy);
 			// Holding Q tilts up to a half turn; releasing it tilts back until totalRot reaches 0.
-			if (totalRot < Mathf.PI) {
-				transform.RotateAround (transform.forward, rotateBy*Mathf.PI / 180);
+			if (prevRot < Mathf.PI) {
+				transform.RotateAround (transform.forward, Mathf.Min (totalRot, Mathf.PI) - prevRot);
 			}
 			totalRot = Mathf.Min (totalRot, Mathf.PI);
 		} else {
 			float rotateBy = -180 * Time.deltaTime;
+			float prevRot = totalRot;
 			totalRot = totalRot + rotateBy*Mathf.PI / 180;
-			if (totalRot > 0) {
-				transform.RotateAround (transform.forward, rotateBy*Mathf.PI / 180);
+			if (prevRot > 0) {
+				transform.RotateAround (transform.forward, Mathf.Max (totalRot, 0) - prevRot);
 			}
 			totalRot = Mathf.Max (totalRot, 0);
 		}
