@@ -102,9 +102,8 @@ public class CameraZoom_HardDrive_backUp : MonoBehaviour
 				Vector3 posX = target.transform.position;
 				posX.x = xx;
 				target.transform.position = posX;
-				// Here the clamp takes upBorder1 as its minimum and downBorder1 as its maximum,
-				// the reverse of the order the other two controllers use.
-				var yy = Mathf.Clamp(target.transform.position.y, upBorder1, downBorder1);
+				// Here the clamp takes downBorder1 as its minimum and upBorder1 as its maximum.
+				var yy = Mathf.Clamp(target.transform.position.y, downBorder1, upBorder1);
 				Vector3 posY = target.transform.position;
 				posY.y = yy;
 				target.transform.position = posY;
@@ -121,7 +120,7 @@ public class CameraZoom_HardDrive_backUp : MonoBehaviour
 				Vector3 posX = target.transform.position;
 				posX.x = xx;
 				target.transform.position = posX;
-				var yy = Mathf.Clamp(target.transform.position.y, upBorder1, downBorder1);
+				var yy = Mathf.Clamp(target.transform.position.y, downBorder1, upBorder1);
 				Vector3 posY = target.transform.position;
 				posY.y = yy;
 				target.transform.position = posY;
@@ -156,27 +155,26 @@ public class CameraZoom_HardDrive_backUp : MonoBehaviour
 				target.transform.position = targetPos;
 			}	
 		if(moveUp1)
-			if(Camera.main.transform.position.y > upBorder)	
+			if(Camera.main.transform.position.y < upBorder)	
 			{
 				var y = Camera.main.transform.position.y - .1f;	
 				Vector3 camPos = Camera.main.transform.position;
 				camPos.y = y;
 				Camera.main.transform.position = camPos;
-                // Mathf.Clamp is given upBorder as its minimum, matching the comparisons these
-                // up/down checks use.
-                var y1 = Mathf.Clamp(target.transform.position.y, upBorder, downBorder);	
+                // Mathf.Clamp is given downBorder as its minimum, the lower edge of the view.
+                var y1 = Mathf.Clamp(target.transform.position.y, downBorder, upBorder);	
 				Vector3 targetPos = target.transform.position;
 				targetPos.y = y1;
 				target.transform.position = targetPos;
 			}		
 		if(moveDown1)
-			if(Camera.main.transform.position.y < downBorder)	
+			if(Camera.main.transform.position.y > downBorder)	
 			{
 				var y = Camera.main.transform.position.y + .1f;	
 				Vector3 camPos = Camera.main.transform.position;
 				camPos.y = y;
 				Camera.main.transform.position = camPos;
-                var y1 = Mathf.Clamp(target.transform.position.y, upBorder, downBorder);	
+                var y1 = Mathf.Clamp(target.transform.position.y, downBorder, upBorder);	
 				Vector3 targetPos = target.transform.position;
 				targetPos.y = y1;
 				target.transform.position = targetPos;
