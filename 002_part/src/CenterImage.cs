@@ -22,10 +22,10 @@ public class CenterImage : MonoBehaviour
 		int winHeight = Screen.height;
 		int winWidth = Screen.width;
 		
-		// This is integer division. For example, 1920 / 1080 gives 1, so both aspects are whole
-		// numbers. A screen or image taller than it is wide gives 0.
-		int winAspect = winWidth / winHeight;
-		int imgAspect = imgWidth / imgHeight;
+		// This is floating-point division. For example, 1920 / 1080 gives about 1.78. A screen or
+		// image taller than it is wide gives a value below 1.
+		float winAspect = (float)winWidth / winHeight;
+		float imgAspect = (float)imgWidth / imgHeight;
 		
 		int newWidth;
 		int newHeight;
@@ -33,12 +33,12 @@ public class CenterImage : MonoBehaviour
 		if(imgAspect <= winAspect)
 		{
 			newHeight = winHeight;
-			newWidth = winHeight * imgAspect;
+			newWidth = (int)(winHeight * imgAspect);
 		}
 		else
 		{
 			newWidth = winWidth;
-			newHeight = newWidth / imgAspect;
+			newHeight = (int)(newWidth / imgAspect);
 		}
 		
 		// For example, a 1920 wide window with newWidth 1080 gives wid = 960 - 540 = 420.
