@@ -60,7 +60,10 @@ using System.Collections;
 	 {
 	 bool perpetualBool = true;
 	 if(loadedScene==perpetualBool)
+	 {
+		loadedScene=false;
 		StartCoroutine(loaded());
+	 }
 		
 	 	
 	 }
