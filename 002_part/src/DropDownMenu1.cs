@@ -21,7 +21,7 @@ public class DropDownMenu1 : MonoBehaviour {
 	// The menu shows only while euler_hd.y is exactly 180 or 0.
 	if((globalvariables.euler_hd.y==180) || (globalvariables.euler_hd.y==0))
 	{		
-		if(GUI.RepeatButton(comboBox2, selectedItem2,button_style3))
+		if(GUI.Button(comboBox2, selectedItem2,button_style3))
 		{
 		 // Each press moves the shared combo position 200 px up and left.
 		 globalvariables.comboBox_x -=200;
