@@ -21,12 +21,12 @@ public class FadeMenuButtons : MonoBehaviour {
     
     // Fade out GUI
     public virtual void  FadeOut (){
-        // Lerp clamps t to 0..1, and Time.time is used as t. After the first second of play, alpha
-        // jumps straight to its target. At 0.5 s FadeIn gives 0.5.
-        alpha = Mathf.Lerp(alpha,0, Time.time *1);
+        // Lerp clamps t to 0..1, and Time.deltaTime is used as t, so alpha eases
+        // toward its target a little each frame.
+        alpha = Mathf.Lerp(alpha,0, Time.deltaTime *1);
     }
     public virtual void  FadeIn (){
-        alpha = Mathf.Lerp(0,1, Time.time *1);
+        alpha = Mathf.Lerp(alpha,1, Time.deltaTime *1);
     }
 
     // GUI
