@@ -23,8 +23,8 @@ public class GUImenu_25Drivelink : MonoBehaviour {
 		   rotateTo25_drive.transform.Rotate(0, 179 * Time.deltaTime, 0);
 			print("SecondRotation"+SecondRotation);
 		  }
-		  // Stops once the drive's angle is within 178..183, whatever the camera angle is.
-		  if(firstRotation>=178 && firstRotation<=183){
+		  // Stops once the drive's angle is within 178..183, or within one frame's turn of the camera angle.
+		  if((firstRotation>=178 && firstRotation<=183) || Mathf.Abs(firstRotation-SecondRotation)<=180*Time.deltaTime){
 		  
 		   globalvariables.flaggButtonClicked=false;
 		  }
