@@ -8,9 +8,9 @@ public class GUImenu_SFcontrollerlink : MonoBehaviour {
 	 bool perpetualBool = true;
         if (globalvariables.flaggButtonClicked_SF_Controller==perpetualBool)
         {
-			// The camera position is used as a direction from the world origin. The turn repeats
+			// The direction from the drive to the camera is used. The turn repeats
 			// every frame while the flag stays set.
-			Vector3 direction = Camera.main.transform.position;
+			Vector3 direction = Camera.main.transform.position - rotateTo25_drive.transform.position;
 			Quaternion rotateStdDrive = Quaternion.LookRotation(direction, Vector3.up);
             rotateTo25_drive.transform.rotation =Quaternion.Slerp(rotateTo25_drive.transform.rotation, rotateStdDrive, Time.deltaTime * 2.0f );
 		}
