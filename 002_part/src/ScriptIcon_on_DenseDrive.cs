@@ -459,8 +459,8 @@ public virtual IEnumerator  AnimateSliderBox_out (){
 
 	
 	
-	  // From 115 the loop steps down through 75 and stops at 70.
-	  while(heightValue >= 75)
+	  // From 115 the loop steps down and stops at 80, where AnimateSliderBox_in_new starts.
+	  while(heightValue > 80)
 	   {
 	   	
 	   heightValue -= 5;
@@ -477,7 +477,7 @@ public virtual IEnumerator  AnimateSliderBox_out_new (){
 
 	
 	
-	  while(heightValue >= 75)
+	  while(heightValue > 80)
 	   {
 	   	
 	   heightValue -= 5;
