@@ -570,14 +570,14 @@ public class ScriptIcon_on_DenseENC : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Slides the panel down from exactly 115, taking 5 a frame while the value is at least 75. The
-	/// last step goes from 75 to 70, so it ends at 70.
+	/// Slides the panel down from exactly 115, taking 5 a frame while the value is at least 85. The
+	/// last step goes from 85 to 80, so it ends at 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
 		if(heightValue == 115)
 		{
-			while(heightValue>=75)
+			while(heightValue>=85)
 			{ 
 				heightValue -= 5;
 				yield return null;
@@ -587,13 +587,13 @@ public class ScriptIcon_on_DenseENC : MonoBehaviour
 	
 	/// <summary>
 	/// Same as AnimateSliderBox_out, but it starts from the 120 that AnimateSliderBox_in_new
-	/// leaves. It also ends at 70.
+	/// leaves. It also ends at 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out_new()
 	{
 		if(heightValue == 120)
 		{
-			while(heightValue>=75)
+			while(heightValue>=85)
 			{ 
 				heightValue -= 5;
 				yield return null;
