@@ -558,15 +558,15 @@ public class ScriptIcon_on_Dense_PowerSource : MonoBehaviour
 
 
     /// <summary>
-    /// This runs only from 115. The loop keeps going while the height is at least 75, so it ends at
-    /// 70, which none of the raising routines start from.
+    /// This runs only from 115. The loop keeps going while the height is above 80, so it ends at
+    /// 80, which AnimateSliderBox_in_new starts from.
     /// </summary>
     public virtual IEnumerator AnimateSliderBox_out()
     {
         if (heightValue == 115)
         {
             print(RuntimeServices.op_Addition("heightValue + Screen.height :", heightValue));
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
@@ -575,14 +575,14 @@ public class ScriptIcon_on_Dense_PowerSource : MonoBehaviour
     }
 
     /// <summary>
-    /// This runs only from 120 and also ends at 70, stepping 5 per frame.
+    /// This runs only from 120 and also ends at 80, stepping 5 per frame.
     /// </summary>
     public virtual IEnumerator AnimateSliderBox_out_new()
     {
         if (heightValue == 120)
         {
             print(RuntimeServices.op_Addition("heightValue + Screen.height :", heightValue));
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
