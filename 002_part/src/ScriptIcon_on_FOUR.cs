@@ -397,13 +397,13 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 	}
 
 	/// <summary>
-	/// From 115 it steps down past 75 and ends at 70, since 75 still passes the &gt;= test.
+	/// From 115 it steps down and ends at 80, where AnimateSliderBox_in_new starts.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
 		if (heightValue == 115)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
@@ -415,7 +415,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 	{
 		if (heightValue == 120)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
