@@ -497,25 +497,25 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
         }
     }
     /// <summary>
-    /// Works only from 115. It steps down 5 per frame to 70, stopping because 70 &lt; 75. It ends
-    /// at 70, not 75.
+    /// Works only from 115. It steps down 5 per frame to 80, stopping because 80 is not above 80.
+    /// It ends at 80, the state AnimateSliderBox_in_new expects.
     /// </summary>
     public virtual IEnumerator AnimateSliderBox_out ()
     {
         if (heightValue == 115) {
-            while (heightValue >= 75) {
+            while (heightValue > 80) {
                 heightValue -= 5;
                 yield return null;
             }
         }
     }
     /// <summary>
-    /// Works only from 120, and ends at 70 in the same way.
+    /// Works only from 120, and ends at 80 in the same way.
     /// </summary>
     public virtual IEnumerator AnimateSliderBox_out_new ()
     {
         if (heightValue == 120) {
-            while (heightValue >= 75) {
+            while (heightValue > 80) {
                 heightValue -= 5;
                 yield return null;
             }
