@@ -517,13 +517,13 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	}
 
 	/// <summary>
-	/// From 115, steps down in 5s until the value drops below 75, ending at 70.
+	/// From 115, steps down in 5s until the value reaches 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
 		if (heightValue == 115)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
@@ -535,7 +535,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	{
 		if (heightValue == 120)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
