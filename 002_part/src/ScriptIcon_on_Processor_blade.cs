@@ -355,7 +355,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 	public IEnumerator  AnimateSliderBox_out (){
 		if (heightValue == 145)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
@@ -365,7 +365,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 	public IEnumerator  AnimateSliderBox_out_new (){
 		if (heightValue == 150)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
