@@ -509,8 +509,8 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	{
 		if (this.heightValue == 115)
 		{
-			// Steps of 5 from 115 finish at 70 once the value drops below 75.
-			while (this.heightValue >= 75)
+			// Steps of 5 from 115 finish at 80, where AnimateSliderBox_in_new starts.
+			while (this.heightValue > 80)
 			{
 				this.heightValue -= 5;
 				yield return null;
@@ -522,7 +522,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 		if (this.heightValue == 120)
 		{
 			MonoBehaviour.print("heightValue + Screen.height :" + this.heightValue);
-			while (this.heightValue >= 75)
+			while (this.heightValue > 80)
 			{
 				this.heightValue -= 5;
 				yield return null;
