@@ -466,14 +466,14 @@ public class ScriptIcon_on_SSD_powersupply : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Starts only from 115 and lowers in 5-pixel steps while the height is at least 75. It stops
-	/// at 70 after passing 75.
+	/// Starts only from 115 and lowers in 5-pixel steps while the height is above 80. It stops
+	/// at 80.
 	/// </summary>
 	public virtual System.Collections.IEnumerator AnimateSliderBox_out()
 	{
 		if ((bool)((int)this.heightValue == (int)115))
 		{
-			while ((bool)((int)this.heightValue >= (int)75))
+			while ((bool)((int)this.heightValue > (int)80))
 			{
 				this.heightValue -= (int)5;
 				yield return (UnityEngine.Object)null;
@@ -484,13 +484,13 @@ public class ScriptIcon_on_SSD_powersupply : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Same as AnimateSliderBox_out but starts from 120. It goes 120, 115, and so on down to 70.
+	/// Same as AnimateSliderBox_out but starts from 120. It goes 120, 115, and so on down to 80.
 	/// </summary>
 	public virtual System.Collections.IEnumerator AnimateSliderBox_out_new()
 	{
 		if ((bool)((int)this.heightValue == (int)120))
 		{
-			while ((bool)((int)this.heightValue >= (int)75))
+			while ((bool)((int)this.heightValue > (int)80))
 			{
 				this.heightValue -= (int)5;
 				yield return (UnityEngine.Object)null;
