@@ -66,7 +66,7 @@ public class ScriptIcon_on_TopFan : MonoBehaviour {
 
     /// <summary>
     /// Visible height of the caption panel in pixels, measured up from the bottom of the screen.
-    /// The slide coroutines move it in steps of 5 between about 70 and 120.
+    /// The slide coroutines move it in steps of 5 between about 75 and 120.
     /// </summary>
     public int heightValue;
 
@@ -583,13 +583,13 @@ public class ScriptIcon_on_TopFan : MonoBehaviour {
 
 
     /// <summary>
-    /// Starting from exactly 115, this steps down by 5 until the loop exits at 70.
+    /// Starting from exactly 115, this steps down by 5 until the loop exits at 80.
     /// </summary>
     public IEnumerator AnimateSliderBox_out()
     {
         if (heightValue == 115)
         {
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
@@ -598,13 +598,13 @@ public class ScriptIcon_on_TopFan : MonoBehaviour {
     }
 
     /// <summary>
-    /// Starting from exactly 120, this steps down the same way and also ends at 70.
+    /// Starting from exactly 120, this steps down the same way and also ends at 80.
     /// </summary>
     public IEnumerator AnimateSliderBox_out_new()
     {
         if (heightValue == 120)
         {
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
