@@ -315,20 +315,20 @@ public Texture popTxtBar_SF;
     }//end of IEnumerator AnimateSliderBox_in_new      
   
     /// <summary>
-    /// Runs only from 115. It keeps subtracting 5 while the value is at least 75, so 115 ends at
-    /// 70.
+    /// Runs only from 115. It keeps subtracting 5 while the value is at least 85, so 115 ends at
+    /// 80.
     /// </summary>
     public IEnumerator AnimateSliderBox_out() {
-        if (heightValue == 115) while (heightValue >= 75){
+        if (heightValue == 115) while (heightValue >= 85){
                 heightValue-=5;
                 yield return null;
             }
      }//end of IEnumerator AnimateSliderBox_out    
      /// <summary>
-     /// Runs only from 120, and 120 ends at 70 as in AnimateSliderBox_out.
+     /// Runs only from 120, and 120 ends at 80 as in AnimateSliderBox_out.
      /// </summary>
      public IEnumerator AnimateSliderBox_out_new() {
-        if (heightValue == 120) while (heightValue >= 75){
+        if (heightValue == 120) while (heightValue >= 85){
                 heightValue-=5;
                 yield return null;
             }
