@@ -606,10 +606,10 @@ public class ScriptIcon_on_belowPS : MonoBehaviour
 	public virtual IEnumerator AnimateSliderBox_out ()
 	{  
 		
-		// Starting at 115, the loop keeps going while the value is at least 75 and ends at 70.
+		// Starting at 115, the loop keeps going while the value is above 80 and ends at 80.
 		if (heightValue == 115)
 			
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue -= 5;
 				
 				yield return null;
@@ -619,10 +619,10 @@ public class ScriptIcon_on_belowPS : MonoBehaviour
 	public virtual IEnumerator AnimateSliderBox_out_new ()
 	{
 		
-		// Starting at 120, this also ends at 70.
+		// Starting at 120, this also ends at 80.
 		if (heightValue == 120)
 			
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue -= 5;
 				
 				yield return null;
