@@ -704,14 +704,14 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
     }
 
     /// <summary>
-    /// From 115 the loop keeps subtracting while the value is at least 75: 115, 110, ... 75, 70. It
-    /// ends at 70.
+    /// From 115 the loop keeps subtracting while the value is above 80: 115, 110, ... 85, 80. It
+    /// ends at 80, where AnimateSliderBox_in_new can start again.
     /// </summary>
     public virtual System.Collections.IEnumerator AnimateSliderBox_out()
     {
         if (heightValue == 115)
         {
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
@@ -721,13 +721,13 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
 
     /// <summary>
     /// Same descent as AnimateSliderBox_out, but it starts from the 120 left by
-    /// AnimateSliderBox_in_new. 120 down to 70 takes 10 frames.
+    /// AnimateSliderBox_in_new. 120 down to 80 takes 8 frames.
     /// </summary>
     public virtual System.Collections.IEnumerator AnimateSliderBox_out_new()
     {
         if (heightValue == 120)
         {
-            while (heightValue >= 75)
+            while (heightValue > 80)
             {
                 heightValue -= 5;
                 yield return null;
