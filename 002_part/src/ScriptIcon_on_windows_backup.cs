@@ -86,7 +86,7 @@ public class ScriptIcon_on_windows_backup : MonoBehaviour
 		{
 			// While the panel is open, y may only range between height+7 and height+72 minus the
 			// window height; otherwise it is pinned 300 pixels lower, off screen.
-			windowRect1.y = Mathf.Clamp(windowRect1.y, Screen.height + 72 - windowRect1.height, Screen.height + 7 - windowRect1.height);
+			windowRect1.y = Mathf.Clamp(windowRect1.y, Screen.height + 7 - windowRect1.height, Screen.height + 72 - windowRect1.height);
 		}
 		else
 		{
