@@ -439,11 +439,11 @@ public class ScriptOnIcons_Power_for_windows : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator AnimateSliderBox_out()
 	{
-		// Runs only from 115. It steps down by 5 while the value is at least 75, so it ends at 70,
+		// Runs only from 115. It steps down by 5 while the value is above 80, so it ends at 80,
 		// not 75.
 		if (this.heightValue == 115)
 		{
-			while (this.heightValue >= 75)
+			while (this.heightValue > 80)
 			{
 				this.heightValue -= 5;
 				yield return null;
@@ -454,10 +454,10 @@ public class ScriptOnIcons_Power_for_windows : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator AnimateSliderBox_out_new()
 	{
-		// Runs only from 120 and also ends at 70.
+		// Runs only from 120 and also ends at 80.
 		if (this.heightValue == 120)
 		{
-			while (this.heightValue >= 75)
+			while (this.heightValue > 80)
 			{
 				this.heightValue -= 5;
 				yield return null;
