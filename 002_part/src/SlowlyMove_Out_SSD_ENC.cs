@@ -21,11 +21,15 @@ public class SlowlyMove_Out_SSD_ENC : MonoBehaviour
     {
         if (globalvariables.SSD_ENC_round_button_clicked)
         {
-            // Time counts from Start, not from the click. With speed 9 and an 18-unit journey,
-            // fracJourney is 1 two seconds after Start and Lerp lands on endMarker.
+            // Time counts from the click. With speed 9 and an 18-unit journey,
+            // fracJourney is 1 two seconds after the click and Lerp lands on endMarker.
             var distCovered = (Time.time - startTime) * speed;
             var fracJourney = distCovered / journeyLength;
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
+        }
+        else
+        {
+            startTime = Time.time;
         }
     }
 
