@@ -27,6 +27,10 @@ public class SlowlyMove_out_SSDdrive : MonoBehaviour
             // fraction of what remains. Fractions above 1 are clamped.
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
         }
+        else
+        {
+            startTime = Time.time;
+        }
     }
 
     public virtual void Main()
