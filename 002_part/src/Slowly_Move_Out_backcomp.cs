@@ -21,11 +21,14 @@ public class Slowly_Move_Out_backcomp : MonoBehaviour
     {
         if (globalvariables.backComp_round_button_clicked)
         {
-            // With speed 2 and a 10-unit journey, fracJourney reaches 1 five seconds after Start,
-            // counted from scene start rather than from the click.
+            // With speed 2 and a 10-unit journey, fracJourney reaches 1 five seconds after the click.
             var distCovered = (Time.time - startTime) * speed;
             var fracJourney = distCovered / journeyLength;
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
+        }
+        else
+        {
+            startTime = Time.time;
         }
     }
 
