@@ -23,12 +23,16 @@ public class Slowly_Move_center_GizmoBlackDrive : MonoBehaviour
     {
         if (globalvariables.GizmoBlackDrive_round_button_clicked)
         {
-            // Counted from Start, so a late click begins with a large fraction already.
+            // Counted from the click, so the fraction starts near zero.
             var distCovered = (Time.time - startTime) * speed;
             // Fraction of journey completed = current distance divided by total distance.
             var fracJourney = distCovered / journeyLength;
             // Set our position as a fraction of the distance between the markers.
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
+        }
+        else
+        {
+            startTime = Time.time;
         }
     }
 
