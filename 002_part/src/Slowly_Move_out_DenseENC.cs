@@ -28,6 +28,10 @@ public class Slowly_Move_out_DenseENC : MonoBehaviour
             var fracJourney = distCovered / journeyLength2;
             startMarker_ENC.position = Vector3.Lerp(startMarker_ENC.position, endMarker_ENC.position, fracJourney);
         }
+        else
+        {
+            startTime = Time.time;
+        }
     }
 
     public virtual void Main()
