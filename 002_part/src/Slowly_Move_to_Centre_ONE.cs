@@ -27,6 +27,10 @@ public class Slowly_Move_to_Centre_ONE : MonoBehaviour
             // Lerp clamps it and the object sits on endMarker.
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
         }
+        else
+        {
+            startTime = Time.time;
+        }
     }
 
     public virtual void Main()
