@@ -32,8 +32,8 @@ public class TouchDrag : MonoBehaviour
 				{
 					if (touches[num].phase == TouchPhase.Began || touches[num].phase == TouchPhase.Moved)
 					{
-						// The z of 0 is the distance from the camera used for the conversion.
-						transform.position = Camera.main.ScreenToWorldPoint(new Vector3(touches[num].position.x, touches[num].position.y, 0f));
+						// The object's current distance from the camera is used for the conversion.
+						transform.position = Camera.main.ScreenToWorldPoint(new Vector3(touches[num].position.x, touches[num].position.y, Camera.main.WorldToScreenPoint(transform.position).z));
 					}
 				}
 			}

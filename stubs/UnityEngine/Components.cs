@@ -158,6 +158,13 @@ namespace UnityEngine
 			return transform.position + transform.rotation * new Vector3((2 * p.x - 1) * t * aspect * p.z, (2 * p.y - 1) * t * p.z, p.z);
 		}
 		public Vector3 ScreenToWorldPoint(Vector3 p) { return ViewportToWorldPoint(new Vector3(p.x / Screen.width, p.y / Screen.height, p.z)); }
+		/// <summary>The inverse of ScreenToWorldPoint: screen pixels, and z the depth in front of the camera.</summary>
+		public Vector3 WorldToScreenPoint(Vector3 p)
+		{
+			Vector3 v = Quaternion.Inverse(transform.rotation) * (p - transform.position);
+			float t = (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2), aspect = (float)Screen.width / Screen.height;
+			return new Vector3((v.x / (t * aspect * v.z) + 1) / 2 * Screen.width, (v.y / (t * v.z) + 1) / 2 * Screen.height, v.z);
+		}
 		public Ray ScreenPointToRay(Vector3 p)
 		{
 			return new Ray(transform.position, ScreenToWorldPoint(new Vector3(p.x, p.y, 1)) - transform.position);
