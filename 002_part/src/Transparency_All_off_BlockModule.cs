@@ -66,8 +66,7 @@ public class Transparency_All_off_BlockModule : MonoBehaviour
     public Renderer topfan2;
 
     /// <summary>
-    /// Apart from FIVE1 to FIVE4, SSDCard1 is the only renderer whose state differs between the
-    /// blocks in Update.
+    /// SSDCard1 is the only renderer whose state differs between the blocks in Update.
     /// </summary>
     public Renderer SSDCard1;
     public Renderer SSDCard2;
@@ -165,8 +164,11 @@ public class Transparency_All_off_BlockModule : MonoBehaviour
             FOUR2.enabled = true;
             FOUR3.enabled = false;
 
-            // Unlike the nine blocks after it, this block leaves FIVE1 to FIVE4 untouched. Their
-            // state comes from whichever later block runs, or from whatever last set them.
+            // Like the nine blocks after it, this block switches FIVE1 to FIVE4 on.
+            FIVE1.enabled = true;
+            FIVE2.enabled = true;
+            FIVE3.enabled = true;
+            FIVE4.enabled = true;
             FIVE5.enabled = false;
             belowPowerSupply1.enabled = true;
             // Every block sets belowPowerSupply2, PowerUnit2, processorBlade2, bottomFan3,
@@ -189,8 +191,8 @@ public class Transparency_All_off_BlockModule : MonoBehaviour
             SSDCard2.enabled = false;
         }
 
-        // This block repeats the same fade and visibility pattern as the one above, and also
-        // switches FIVE1 to FIVE4 on. The blocks that follow do the same, except where noted.
+        // This block repeats the same fade and visibility pattern as the one above, including
+        // switching FIVE1 to FIVE4 on. The blocks that follow do the same, except where noted.
         if (!globalvariables.hideOtherObject_TopFanBoard)
         {
             if (!(Blk_Module1.renderer.material.color.a >= 1.0f))
