@@ -369,8 +369,15 @@ public GameObject ENC_subobj5;
         ENC_subobj5.renderer.material.color = subobj_color5;
         }
 
-                // The ENC pass fades in HD_subobj2 to HD_subobj5 only. HD_subobj1 is raised here
-                // only if the Power pass also runs.
+                // The ENC pass fades in HD_subobj1 to HD_subobj5.
+                if (HD_subobj1.renderer.material.color.a < 1)
+                {
+        float subobj_alpha0 = HD_subobj1.renderer.material.color.a + 0.01f;
+        Color subobj_color0 = HD_subobj1.renderer.material.color;
+        subobj_color0.a = subobj_alpha0;
+        HD_subobj1.renderer.material.color = subobj_color0;
+                }
+
                 if (HD_subobj2.renderer.material.color.a < 1)
                 {
         float subobj_alpha1 = HD_subobj2.renderer.material.color.a + 0.01f;
