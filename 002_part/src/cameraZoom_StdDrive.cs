@@ -194,7 +194,7 @@ windowRect1_HELP = new Rect(20,20,700,400);
 		moveDown1 = GUI.RepeatButton(moveDown,new GUIContent(string.Empty,"Move Down"));
 		
 		Rect maileRect = new Rect(575, 20, 41, 36);
-		maile = GUI.RepeatButton(maileRect,new GUIContent(string.Empty,"Resources"));
+		if (GUI.Button(maileRect,new GUIContent(string.Empty,"Resources"))) maile = true;
 	
 		Rect helpRect = new Rect(628, 22, 35, 34);
 		help = GUI.RepeatButton(helpRect,new GUIContent(string.Empty,"Help"));
@@ -289,6 +289,7 @@ float z1 = (target.transform.position - Camera.main.transform.position).z;
 
         if (maile)
         {
+            maile = false;
             Application.OpenURL("http://www.google.com");
         }
 
