@@ -10,6 +10,7 @@ public class nx : MonoBehaviour
 	private     int lastSelection = 0; 
 	 
 	public virtual void OnGUI (){ 
+		int previousGridInt = dropdownGridInt; 
 		// The toggle records the current selection, so a later pick can be detected as a change.
 		if (GUI.Button (new Rect (10, Screen.height / 7, Screen.width / 8, Screen.height / 20), "Information")){ 
 			showDropdown = !showDropdown; 
@@ -23,9 +24,9 @@ public class nx : MonoBehaviour
 				showDropdown = true; 
 			GUI.EndScrollView ();//end the scroll view that we began above. 
 		}//end if showDropdown 
-		// This is checked on every OnGUI call, not only on a click, so it fires whenever index 0
-		// is selected, including the starting value.
-		if (dropdownGridInt == 0) 
+		// This fires only when index 0 is newly picked during this OnGUI call,
+		// not for the starting value.
+		if (dropdownGridInt == 0 && dropdownGridInt != previousGridInt) 
 			Application.OpenURL ("www.vendor.example"); 
 	} 
 	 
