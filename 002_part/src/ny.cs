@@ -55,18 +55,21 @@ public class ny : MonoBehaviour
 			renderer21.enabled = true; 
 			renderer22.enabled = true; 
 			globalvariables.InOutFlag2 = true; 
+			swapFrame = Time.frameCount; 
 			print ("hi"); 
 		} 
 	} 
 	 
 	/// <summary>
-	/// Once the flag is set, any left click reloads the "splash" scene from this component.
+	/// Once the flag is set, any later left click reloads the "splash" scene from this component.
 	/// </summary>
 	public virtual void Update (){ 
 		var  InOutFlag2 = true; 
-		if (Input.GetMouseButtonDown (0) && globalvariables.InOutFlag2 == InOutFlag2) 
+		if (Input.GetMouseButtonDown (0) && globalvariables.InOutFlag2 == InOutFlag2 && Time.frameCount != swapFrame) 
 			Application.LoadLevel ("splash"); 
 	} 
 	 
 	public virtual void Main (){}
+
+	private int swapFrame = -1;
 }
