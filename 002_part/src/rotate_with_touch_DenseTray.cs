@@ -39,8 +39,8 @@ public class rotate_with_touch_DenseTray : MonoBehaviour
 				// Rotates about the camera's up and right axes, so dragging feels screen-relative
 				// whatever the tray's own orientation; 0.017453292 turns degrees into radians,
 				// e.g. 4 * 2 * 1 = 8 degrees is about 0.14 rad.
-				transform.RotateAroundLocal (referenceCamera.up, -0.017453292f * horizontal); //degree to radian conversion
-				transform.RotateAroundLocal (referenceCamera.right, 0.017453292f * vertical);	
+				transform.RotateAroundLocal (transform.InverseTransformDirection (referenceCamera.up), -0.017453292f * horizontal); //degree to radian conversion
+				transform.RotateAroundLocal (transform.InverseTransformDirection (referenceCamera.right), 0.017453292f * vertical);	
 			}
 		}
 	}
