@@ -433,13 +433,12 @@ public class scriptIcon_On_SSDdrive : MonoBehaviour
 		
 	}
 	/// <summary>
-	/// From 120 the loop steps down to 70, since it checks 75 before stepping, so this opens from
-	/// neither 75 nor 80.
+	/// From 120 the loop steps down to 80, the value AnimateSliderBox_in_new opens from.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out ()
 	{
 		if (heightValue == 120) {
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue = heightValue - 5;
 				yield return null;
 			}
@@ -450,7 +449,7 @@ public class scriptIcon_On_SSDdrive : MonoBehaviour
 	public virtual IEnumerator AnimateSliderBox_out_new ()
 	{
 		if (heightValue == 125) {
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue = heightValue - 5;
 				yield return null;
 			}
