@@ -358,10 +358,10 @@ public class scriptIcon_on_BackComp : MonoBehaviour
 	
    	public IEnumerator AnimateSliderBox_out()
 	{
-		   // From 115 it steps down 5 per frame while the value is at least 75, so it ends at 70.
+		   // From 115 it steps down 5 per frame while the value is above 80, so it ends at 80.
 		   if (heightValue==115)
 		   {
-				while (heightValue >= 75) {
+				while (heightValue > 80) {
 				heightValue -= 5;
 				yield return null ;
 				} 
@@ -372,8 +372,8 @@ public class scriptIcon_on_BackComp : MonoBehaviour
 	{
 		   if (heightValue==120)
 		   {
-				// From 120 it also ends at 70, in 11 frames.
-				while (heightValue >= 75) {
+				// From 120 it also ends at 80, in 8 frames.
+				while (heightValue > 80) {
 				heightValue -= 5;
 				yield return null ;
 				} 
