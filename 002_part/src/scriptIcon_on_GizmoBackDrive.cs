@@ -423,13 +423,13 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Works only from 115. It steps down by 5 until below 75, ending at 70.
+	/// Works only from 115. It steps down by 5 until it reaches 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
 		if (heightValue == 115)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
@@ -438,13 +438,13 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Works only from 120. It steps down by 5 until below 75, ending at 70.
+	/// Works only from 120. It steps down by 5 until it reaches 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out_new()
 	{
 		if (heightValue == 120)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
