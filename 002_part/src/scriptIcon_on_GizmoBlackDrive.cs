@@ -404,8 +404,8 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 	public IEnumerator AnimateSliderBox_out() {
 		int checkheghtVal = 115;
 		if(heightValue == checkheghtVal){
-			// This counts down by 5 while the height is at least 75, so from 115 it stops at 70.
-			while(heightValue >= 75) {
+			// This counts down by 5 while the height is above 80, so from 115 it stops at 80.
+			while(heightValue > 80) {
 				heightValue -= 5;
 				yield return null;
 			}
@@ -415,7 +415,7 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 	public IEnumerator AnimateSliderBox_out_new() {
 		int checkheghtVal = 120;
 		if(heightValue == checkheghtVal){
-			while(heightValue >= 75) {
+			while(heightValue > 80) {
 				heightValue -= 5;
 				yield return null;
 			}
