@@ -545,15 +545,15 @@ public virtual   void  disableSF_txt (){
 	
 	
 	/// <summary>
-	/// Starts only from 115. It steps down while the value is at least 75, so it ends at 70, not
-	/// 75.
+	/// Starts only from 115. It steps down while the value is at least 85, so it ends at 80, where
+	/// AnimateSliderBox_in_new starts.
 	/// </summary>
 	public virtual  IEnumerator  AnimateSliderBox_out (){
 		
 		
 		if(heightValue == 115)
 		{
-			while(heightValue >=75)
+			while(heightValue >=85)
 		{
 			heightValue-=5;
 			yield return null;
@@ -564,14 +564,14 @@ public virtual   void  disableSF_txt (){
 	}
 	
 	/// <summary>
-	/// Same as AnimateSliderBox_out but starting from 120; it also ends at 70.
+	/// Same as AnimateSliderBox_out but starting from 120; it also ends at 80.
 	/// </summary>
 	public virtual  IEnumerator  AnimateSliderBox_out_new (){
 		
 		
 		if(heightValue == 120)
 		{
-			while(heightValue >=75)
+			while(heightValue >=85)
 		{
 			heightValue-=5;
 			yield return null;
