@@ -649,13 +649,13 @@ public class scriptIcon_on_THREE : MonoBehaviour
 	}
 
 	/// <summary>
-	/// From 115 it falls in steps of 5 and stops at 70, one step below the loop bound.
+	/// From 115 it falls in steps of 5 and stops at 80, where AnimateSliderBox_in_new starts.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
 		if (heightValue == 115)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
@@ -664,13 +664,13 @@ public class scriptIcon_on_THREE : MonoBehaviour
 	}
 
 	/// <summary>
-	/// From 120 it falls in steps of 5 and also stops at 70.
+	/// From 120 it falls in steps of 5 and also stops at 80.
 	/// </summary>
 	public virtual IEnumerator AnimateSliderBox_out_new()
 	{
 		if (heightValue == 120)
 		{
-			while (heightValue >= 75)
+			while (heightValue > 80)
 			{
 				heightValue -= 5;
 				yield return null;
