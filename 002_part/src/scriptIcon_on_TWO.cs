@@ -470,13 +470,13 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Starts only at 115. It keeps subtracting while the value is 75 or more, so it ends at 70,
-	/// e.g. 115 → 110 → … → 75 → 70.
+	/// Starts only at 115. It keeps subtracting while the value is 85 or more, so it ends at 80,
+	/// e.g. 115 → 110 → … → 85 → 80.
 	/// </summary>
 	public virtual IEnumerator  AnimateSliderBox_out (){
 		if(heightValue == 115)
 		{
-			while(this.heightValue >= 75)
+			while(this.heightValue >= 85)
 			{
 				this.heightValue = this.heightValue - 5;
 				yield return null;
@@ -486,12 +486,12 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Starts only at 120 and, like the version above, ends at 70.
+	/// Starts only at 120 and, like the version above, ends at 80.
 	/// </summary>
 	public virtual IEnumerator  AnimateSliderBox_out_new (){
 		if(heightValue == 120)
 		{
-			while(this.heightValue >= 75)
+			while(this.heightValue >= 85)
 			{
 				this.heightValue = this.heightValue - 5;
 				yield return null;
