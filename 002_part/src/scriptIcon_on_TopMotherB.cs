@@ -444,10 +444,10 @@ public virtual IEnumerator dissolve_SF() {
 					}//courotine
 	public virtual IEnumerator AnimateSliderBox_out()
 	{
-					// Starting at 145, this ends at 70, because the loop still runs once at 75.
+					// Starting at 145, this ends at 80, where AnimateSliderBox_in_new starts.
 					if(heightValue == 145)
 					{
-					while (heightValue >= 75)
+					while (heightValue > 80)
 					{
 					
 						heightValue -= 5;
@@ -460,10 +460,10 @@ public virtual IEnumerator dissolve_SF() {
 	public virtual IEnumerator AnimateSliderBox_out_new()
 	{
 				// This is the collapse path for a panel left at 150 by AnimateSliderBox_in_new. It
-				// also ends at 70.
+				// also ends at 80.
 				if(heightValue == 150)
 				{
-				while (heightValue >= 75)
+				while (heightValue > 80)
 				{				
 					heightValue -= 5;
 					yield return null; 
