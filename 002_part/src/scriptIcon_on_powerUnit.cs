@@ -414,13 +414,11 @@ public class scriptIcon_on_powerUnit : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Starting from 115, the loop ends at 70 because 75 still passes the check.
-	/// AnimateSliderBox_in and AnimateSliderBox_in_new check for exactly 75 or 80, which this does
-	/// not produce.
+	/// Starting from 115, the loop ends at 80, where AnimateSliderBox_in_new starts.
 	/// </summary>
 	public IEnumerator AnimateSliderBox_out (){
 		if (heightValue == 115) {
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue -= 5;
 				yield return null;
 			}
@@ -428,11 +426,11 @@ public class scriptIcon_on_powerUnit : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Starting from 120, the loop also ends at 70.
+	/// Starting from 120, the loop also ends at 80.
 	/// </summary>
 	public IEnumerator AnimateSliderBox_out_new (){
 		if (heightValue == 120) {
-			while (heightValue >= 75) {
+			while (heightValue > 80) {
 				heightValue -= 5;
 				yield return null;
 			}
