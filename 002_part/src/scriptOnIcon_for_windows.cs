@@ -440,9 +440,8 @@ public class scriptOnIcon_for_windows : MonoBehaviour
 	public virtual IEnumerator AnimateSliderBox_out (){
 		if(heightValue == 115)
 		{
-			// Stops at 70 because the check runs before each step (75 passes, then drops to 70);
-			// from 70 neither expand coroutine runs.
-			while(heightValue>=75)
+			// Stops at 80, where AnimateSliderBox_in_new expands it again.
+			while(heightValue>80)
 			{
 				heightValue-=5;
 				yield return null;
@@ -453,7 +452,7 @@ public class scriptOnIcon_for_windows : MonoBehaviour
 	public virtual IEnumerator AnimateSliderBox_out_new (){
 		if(heightValue == 120)
 		{
-			while(heightValue>=75)
+			while(heightValue>80)
 			{
 				heightValue-=5;
 				yield return null;
