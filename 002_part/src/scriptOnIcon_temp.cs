@@ -250,8 +250,8 @@ public class scriptOnIcon_temp : MonoBehaviour
         	Touch touch = Input.GetTouch(0);
         	Ray ray = Camera.main.ScreenPointToRay(touch.position);
            	// layerMask starts null and is only set once the target faces this object; before
-           	// that, unboxing to int throws.
-           	if(Physics.Raycast(ray, out hit, 100, (int)layerMask))
+           	// that, no raycast is made.
+           	if(layerMask != null && Physics.Raycast(ray, out hit, 100, (int)layerMask))
             {
              	if(hit.collider.gameObject.tag =="sphereSF"){
 				
