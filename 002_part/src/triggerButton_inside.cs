@@ -10,7 +10,7 @@ public class triggerButton_inside : MonoBehaviour
 	public     Vector3 startPosition; 
 	 
 	public virtual void OnMouseDown (){ 
-		startPosition = transform.localPosition; 
+		startPosition = transform.position; 
 		// The object is looked up by path on every click; if it is missing, Target is null and the
 		// next use throws.
 		Target = GameObject.Find ("DF850SF/Cube"); 
