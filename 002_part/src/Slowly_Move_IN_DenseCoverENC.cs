@@ -19,7 +19,7 @@ public class Slowly_Move_IN_DenseCoverENC : MonoBehaviour
 
     public virtual void Update()
     {
-        // Moves while the flag is false. With speed 0.5, 10 s after Start at 60 fps, distCovered
+        // Moves while the flag is false. With speed 0.5, 10 s after the flag clears at 60 fps, distCovered
         // is 0.5 × 10 × 0.0167 ≈ 0.083.
         if (!globalvariables.touchedIcon_ENCcard)
         {
@@ -27,6 +27,10 @@ public class Slowly_Move_IN_DenseCoverENC : MonoBehaviour
             var fracJourney = distCovered / journeyLength;
             startMarker2_ENC.position = Vector3.Lerp(startMarker2_ENC.position, endMarker2_ENC.position,
                 fracJourney);
+        }
+        else
+        {
+            startTime = Time.time;
         }
     }
 
