@@ -29,6 +29,10 @@ public class Slowly_Move_in_DenseCover : MonoBehaviour
             // Set our position as a fraction of the distance between the markers.
             startMarker2.position = Vector3.Lerp(startMarker2.position, endMarker2.position, fracJourney);
         }
+        else
+        {
+            startTime = Time.time;
+        }
     }
 
     public virtual void Main()
