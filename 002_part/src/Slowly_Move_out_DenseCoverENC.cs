@@ -21,11 +21,15 @@ public class Slowly_Move_out_DenseCoverENC : MonoBehaviour
     {
         if (globalvariables.ENCcard_round_button_clicked)
         {
-            // With deltaTime in the product, speed 0.5 at 30 fps and 4 s after Start gives 0.5 × 4
+            // With deltaTime in the product, speed 0.5 at 30 fps and 4 s after the click gives 0.5 × 4
             // × 0.033 ≈ 0.067.
             var distCovered = (Time.time - startTime) * speed * Time.deltaTime;
             var fracJourney = distCovered / journeyLength;
             startMarker2.position = Vector3.Lerp(startMarker2.position, endMarker2.position, fracJourney);
+        }
+        else
+        {
+            startTime = Time.time;
         }
     }
 
