@@ -27,6 +27,10 @@ public class Slowly_move_out_DenseDrive : MonoBehaviour
             var fracJourney = distCovered / journeyLength;
             startMarker.position = Vector3.Lerp(startMarker.position, endMarker.position, fracJourney);
         }
+        else
+        {
+            startTime = Time.time;
+        }
     }
 
     public virtual void Main()
