@@ -270,8 +270,8 @@ public class slowMoveObject_ENC : UnityEngine.MonoBehaviour
 
 	public virtual void Start ()
 	{
-		// Time is measured from Start, not from when the flag turns on. If the flag is set late,
-		// the fraction may already be at or past 1 on the first moving frame.
+		// Time is measured from when the flag turns on: Update keeps startTime current while the
+		// flag is off.
 		startTime = UnityEngine.Time.time;
 		// The distance is sampled once. Later frames divide by this original length even though
 		// startMarker itself has moved.
@@ -289,8 +289,12 @@ public class slowMoveObject_ENC : UnityEngine.MonoBehaviour
 			// The lerp starts from the current position, not the original one, so each frame
 			// covers a growing share of what is left and the motion eases out. Lerp clamps the
 			// fraction to 1, so past that point the object sits at endMarker. With speed 9 and
-			// length 3, that happens from about 0.33 s after Start.
+			// length 3, that happens from about 0.33 s after the flag turns on.
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -333,6 +337,10 @@ public class slowMoveObject_power : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -372,6 +380,10 @@ public class slowlyMoveObjects_HD : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -392,7 +404,7 @@ public class slowlyMoveOut_TopFanBoard : UnityEngine.MonoBehaviour
 	public slowlyMoveOut_TopFanBoard()
 	{
 		// Speed 2 is slower than the speed-9 movers. With length 3, the fraction reaches 1 at 1.5
-		// s after Start.
+		// s after the flag turns on.
 		speed = 2f;
 		smooth = ((float) 1);
 	}
@@ -412,6 +424,10 @@ public class slowlyMoveOut_TopFanBoard : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -433,7 +449,7 @@ public class slowly_Move_Out_DenseCover : UnityEngine.MonoBehaviour
 	public slowly_Move_Out_DenseCover()
 	{
 		// Unlike the others, this distance is also scaled by deltaTime, which makes it depend on
-		// frame rate. At 60 fps, 10 s after Start gives 10 × 0.5 × 0.0167 ≈ 0.083 units.
+		// frame rate. At 60 fps, 10 s after the flag turns on gives 10 × 0.5 × 0.0167 ≈ 0.083 units.
 		speed = 0.5f;
 		smooth = ((float) 1);
 	}
@@ -453,6 +469,10 @@ public class slowly_Move_Out_DenseCover : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker2.transform.position = UnityEngine.Vector3.Lerp(startMarker2.position, endMarker2.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -493,6 +513,10 @@ public class slowly_Move_Out_SSD_PS : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -531,6 +555,10 @@ public class slowly_move_Out_GizmoBackDrive : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -571,6 +599,10 @@ public class slowly_move_Out_belowPS : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -609,6 +641,10 @@ public class slowly_move_out_DensePS : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -649,6 +685,10 @@ public class slowly_move_out_FOUR : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -688,6 +728,10 @@ public class slowly_move_out_GizmoFan : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -726,6 +770,10 @@ public class slowly_move_out_GizmoNewDrive : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -770,6 +818,10 @@ public class slowly_move_out_GizmoTopMB : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength2;
 			startMarker_ENC.transform.position = UnityEngine.Vector3.Lerp(startMarker_ENC.position, endMarker_ENC.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -808,6 +860,10 @@ public class slowly_move_out_POWERUNIT : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -848,6 +904,10 @@ public class slowly_move_out_THREE : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -886,6 +946,10 @@ public class slowly_move_out_TWO : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
@@ -926,6 +990,10 @@ public class slowly_move_out_TopFan : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -965,6 +1033,10 @@ public class slowly_move_out_cacheFlash : UnityEngine.MonoBehaviour
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
 		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
+		}
 	}
 
 	public virtual void Main ()
@@ -1003,6 +1075,10 @@ public class slowlymove_out_processor : UnityEngine.MonoBehaviour
 			float fracJourney1;
 			fracJourney1 = distCovered1 / journeyLength;
 			startMarker.transform.position = UnityEngine.Vector3.Lerp(startMarker.position, endMarker.position, fracJourney1);
+		}
+		else
+		{
+			startTime = UnityEngine.Time.time;
 		}
 	}
 
