@@ -70,17 +70,14 @@ public class SliderMenu_splash_old : MonoBehaviour
 
     public virtual void FadeIn()
     {
-        alpha = 1;
-        // Time.time * 5 is past 1 after 0.2 s of play, so the lerp returns 1 straight away and
-        // fade-in is effectively instant.
-        alpha = Mathf.Lerp(0, alpha, Time.time * 5);
+        // Time.deltaTime * 5 is used as t, so alpha eases toward 1 a little each frame.
+        alpha = Mathf.Lerp(alpha, 1, Time.deltaTime * 5);
     }
 
     public virtual void FadeOut()
     {
-        // Same here: after 0.2 s of play time the factor clamps to 1, so alpha drops straight to
-        // 0.
-        alpha = Mathf.Lerp(alpha, 0, Time.time * 5);
+        // Same here: alpha eases toward 0.
+        alpha = Mathf.Lerp(alpha, 0, Time.deltaTime * 5);
     }
 
     public virtual void OnGUI()
