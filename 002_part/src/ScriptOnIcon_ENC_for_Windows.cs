@@ -97,7 +97,7 @@ public class ScriptOnIcon_ENC_for_Windows : MonoBehaviour{
 		StartCoroutine(AnimateSliderBox_in());		
 
          // The panel's top sits heightValue pixels above the bottom of the screen. Changing
-         // heightValue from 115 to 70 slides it down out of view.
+         // heightValue from 115 to 80 slides it down out of view.
          GUILayout.BeginArea (new Rect (5, Screen.height - heightValue, Screen.width - 10, 115), "", GUI.skin.window);   
 		
 		GUI.Label(new Rect (35,-1,Screen.width - 10, 115),"Enclosure Communications Card / ENC Card", cctextstyle_ENC_header);
@@ -459,13 +459,13 @@ if(heightValue == 80)
 
 
 /// <summary>
-/// Starts only from 115. It steps by 5 while the value is still at least 75, so it ends at 70 (115
-/// … 75, 70).
+/// Starts only from 115. It steps by 5 while the value is still above 80, so it ends at 80 (115
+/// … 85, 80).
 /// </summary>
 public IEnumerator AnimateSliderBox_out(){  
 
 if(heightValue == 115)
-while (heightValue >= 75) {
+while (heightValue > 80) {
          heightValue -= 5;
          yield return null;
      }    
@@ -473,12 +473,12 @@ while (heightValue >= 75) {
 
 
 /// <summary>
-/// Same as AnimateSliderBox_out but starts from 120. It also ends at 70.
+/// Same as AnimateSliderBox_out but starts from 120. It also ends at 80.
 /// </summary>
 public IEnumerator AnimateSliderBox_out_new(){  
 
 if(heightValue == 120)
-while (heightValue >= 75) {
+while (heightValue > 80) {
          heightValue -= 5;
          yield return null;
      }    
