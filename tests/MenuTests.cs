@@ -85,6 +85,20 @@ public class MenuTests
 	}
 
 	[Fact]
+	public void InformationListOpensItsLinkWhenTheFirstEntryIsPicked()
+	{
+		Stage.Add(Stage.New(), typeof(nx));
+		Player.Step(5);
+		Assert.Empty(Player.OpenedUrls);
+		// "Information" at (10, height / 7); the list below it at (10, height / 5), 25.6 px a row.
+		Stage.Click(20, 768 / 7 + 5);
+		Stage.Click(20, 768 / 5 + 30);
+		Assert.Empty(Player.OpenedUrls);
+		Stage.Click(20, 768 / 5 + 5);
+		Assert.Single(Player.OpenedUrls);
+	}
+
+	[Fact]
 	public void CloseIconQuits()
 	{
 		Stage.Add(Stage.New(), typeof(CloseApplication));

@@ -55,6 +55,17 @@ public class OpeningTests
 	}
 
 	[Fact]
+	public void TheWideImageFillsTheScreenWidthKeepingItsAspect()
+	{
+		Stage.New();
+		GameObject image = new GameObject("splash", typeof(GUITexture));
+		image.guiTexture.texture = new Texture2D { width = 1600, height = 900 };
+		image.AddComponent<CenterImage>();
+		Player.Step();
+		Assert.Equal(new Rect(0, 0, 1280, 720), image.guiTexture.pixelInset);
+	}
+
+	[Fact]
 	public void FirstClickOnTheDriveSwapsItsRenderersAndTheNextLoadsTheSplash()
 	{
 		Stage.New();

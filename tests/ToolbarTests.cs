@@ -50,4 +50,15 @@ public class ToolbarTests
 		Assert.InRange(cam.camera.fieldOfView, 2.9f, 3f);
 		Assert.Empty(Player.Errors);
 	}
+
+	[Fact]
+	public void StandardDriveResourcesButtonOpensItsPageOnce()
+	{
+		Stage.Add(Stage.New(), typeof(cameraZoom_StdDrive));
+		Player.Step();
+		// The 800-wide toolbar window sits at (240, height - 64); Resources is at window-local (575, 20).
+		Stage.Click(240 + 575 + 20, 768 - 64 + 20 + 10, 5);
+		Player.Step(5);
+		Assert.Single(Player.OpenedUrls);
+	}
 }

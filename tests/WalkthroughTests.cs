@@ -77,7 +77,15 @@ public class WalkthroughTests
 		Player.Step(130);
 		Assert.True(Stage.Drawn("Label", "Management Module"));
 
-		// The panel has risen to 115 px: its cross is at area-local (-10, -10), 50 x 50.
+		// Collapse, at area-local (width - 50, -5), lowers the panel; the expand button in its place
+		// raises it again.
+		Stage.Click(1250, 768 - 115 + 10);
+		Player.Step(10);
+		Stage.Click(1250, 768 - one.heightValue + 10);
+		Player.Step(10);
+		Assert.Equal(120, one.heightValue);
+
+		// The panel stands at 120 px: its cross is at area-local (-10, -10), 50 x 50.
 		one.gameObject_ONE.transform.position = new Vector3(9, 9, 9);
 		Stage.Click(20, Screen.height - 115 + 5, 2);
 		Assert.Equal(new Vector3(1, 2, 3), one.gameObject_ONE.transform.position);
@@ -110,7 +118,8 @@ public class WalkthroughTests
 		Stage.Add(slider, typeof(Slowly_Move_to_Centre_ONE));
 		Slowly_Move_to_Centre_ONE slide = slider.GetComponent<Slowly_Move_to_Centre_ONE>();
 		slide.endMarker.position = new Vector3(0, 0, 100);
-		Player.Step(5);
+		// Picked long after the start, the marker still slides rather than jumps.
+		Player.Step(600);
 		Assert.Equal(Vector3.zero, slide.startMarker.position);
 		Pick(one);
 		Player.Step(5);
