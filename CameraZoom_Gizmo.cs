@@ -259,7 +259,6 @@ public class CameraZoom_Gizmo : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        var boolean = true;
         int num = 0;
         var color = GUI.backgroundColor;
         var x = (float)num;
@@ -274,7 +273,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         // The panel slides between two fixed y positions. Open puts its bottom 100 px above the
         // screen bottom, and closed puts it 500 px below that. With height 512 on a 768 screen,
         // open y = 156 and closed y = 756.
-        if (globalvariables.Resource_Gizmo_but_clicked == boolean)
+        if (globalvariables.Resource_Gizmo_but_clicked)
         {
             windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, Screen.height - 100 - windowRect1_Resource1.height, Screen.height - 100 - windowRect1_Resource1.height);
         }
@@ -295,7 +294,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var color6 = GUI.backgroundColor = color5;
         windowRect1_HELP = GUI.Window(31, windowRect1_HELP, DoMyWindow_HELP, string.Empty);
         windowRect1_HELP.x = Mathf.Clamp(windowRect1_HELP.x, (float)((Screen.width - 800) / 2), (float)((Screen.width - 800) / 2));
-        if (globalvariables.Help_Gizmo_but_clicked == boolean)
+        if (globalvariables.Help_Gizmo_but_clicked)
         {
             windowRect1_HELP.y = Mathf.Clamp(windowRect1_HELP.y, Screen.height - 100 - windowRect1_HELP.height, Screen.height - 100 - windowRect1_HELP.height);
         }
@@ -316,7 +315,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var color10 = GUI.backgroundColor = color9;
         windowRect1_contact = GUI.Window(72, windowRect1_contact, DoMyWindow_contact, string.Empty);
         windowRect1_contact.x = Mathf.Clamp(windowRect1_contact.x, (float)((Screen.width - 800) / 2), (float)((Screen.width - 800) / 2));
-        if (globalvariables.contact_but_clicked == boolean)
+        if (globalvariables.contact_but_clicked)
         {
             windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, Screen.height - 100 - windowRect1_contact.height, Screen.height - 100 - windowRect1_contact.height);
         }
@@ -503,7 +502,6 @@ public class CameraZoom_Gizmo : MonoBehaviour
     /// </summary>
     public virtual void DoMyWindow2(int windowID)
     {
-        var boolean = true;
         // Keeps the toolbar above the slide-in panels, which send themselves to the back.
         GUI.BringWindowToFront(1);
         int num = 0;
@@ -524,7 +522,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
             // the rotation differs: the back-drive and top-board views use a fixed 180 degree yaw,
             // and any other view uses the rotation captured in Start.
             globalvariables.Re_Set = true;
-            var flag3 = globalvariables.touchedIcon_BackDrive == boolean;
+            var flag3 = globalvariables.touchedIcon_BackDrive;
             if (flag3)
             {
                 target.transform.position = new Vector3((float)0.2007719, (float)0.1914289, (float)4.441571);
@@ -533,7 +531,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
             }
             else
             {
-                var topBoardTouched = globalvariables.touchedIcon_TopMB == boolean;
+                var topBoardTouched = globalvariables.touchedIcon_TopMB;
                 if (topBoardTouched)
                 {
                     target.transform.position = new Vector3((float)0.2007719, (float)0.1914289, (float)4.441571);

@@ -186,7 +186,6 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI ()
 	{
-		bool boolChecker_B1 = true;
 		
 		var myalpha_Start = GUI.backgroundColor;
 		myalpha_Start.a = 0;
@@ -200,7 +199,7 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 		windowRect1_Resource1.x = Mathf.Clamp(windowRect1_Resource1.x, ((Screen.width - 800) / 2 ), ((Screen.width - 800) / 2)) ; // L B
 		// Open: the panel bottom sits 100 px above the screen bottom. For example, with height
 		// 1080: 1080 - 100 - 512 = 468.
-		if( globalvariables.Resource_Tomahawk_but_clicked == boolChecker_B1 )
+		if( globalvariables.Resource_Tomahawk_but_clicked )
 			windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, ( Screen.height - 100 ) - windowRect1_Resource1.height, ( Screen.height - 100 ) - windowRect1_Resource1.height) ;
 		// Closed: the top is at height + 500 - 512, which is 12 px above the bottom edge. The
 		// texture is drawn 15 px down inside the window, so the panel stays out of view.
@@ -221,7 +220,7 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 		windowRect1_HELP = GUI.Window (34, windowRect1_HELP, DoMyWindow_HELP , "");
 		// ------- Use this calculation [ (screenWidth - boxWidth) / 2 ] to find the centre point of the screen. It will be adjustable
 		windowRect1_HELP.x = Mathf.Clamp(windowRect1_HELP.x, ((Screen.width - 800) / 2 ), ((Screen.width - 800) / 2)) ; // L B
-		if( globalvariables.Help_Tomahawk_but_clicked == boolChecker_B1 )
+		if( globalvariables.Help_Tomahawk_but_clicked )
 			windowRect1_HELP.y = Mathf.Clamp(windowRect1_HELP.y, ( Screen.height - 100 ) - windowRect1_HELP.height, ( Screen.height - 100 ) - windowRect1_HELP.height) ;
 		if( globalvariables.Help_Tomahawk_but_clicked == false )
 			windowRect1_HELP.y = Mathf.Clamp(windowRect1_HELP.y, ( Screen.height + 500) - windowRect1_HELP.height, ( Screen.height + 500) - windowRect1_HELP.height) ;
@@ -238,7 +237,7 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 		windowRect1_contact = GUI.Window (74, windowRect1_contact, DoMyWindow_contact , "");
 		// ------- Use this calculation [ (screenWidth - boxWidth) / 2 ] to find the centre point of the screen. It will be adjustable
 		windowRect1_contact.x = Mathf.Clamp(windowRect1_contact.x, ((Screen.width - 800) / 2 ), ((Screen.width - 800) / 2)) ; // L B
-		if( globalvariables.contact_but_clicked == boolChecker_B1 )
+		if( globalvariables.contact_but_clicked )
 			windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, ( Screen.height - 100 ) - windowRect1_contact.height, ( Screen.height - 100 ) - windowRect1_contact.height) ;
 		if( globalvariables.contact_but_clicked == false )
 			windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, ( Screen.height + 500) - windowRect1_contact.height, ( Screen.height + 500) - windowRect1_contact.height) ;
@@ -393,7 +392,6 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 	
 	public virtual void DoMyWindow2 (int windowID)
 	{
-		var boolChecker_B1 = true ;
 		
 		// makes the referred window pops up in front of all others
 		GUI.BringWindowToFront(1);
@@ -414,13 +412,13 @@ public class CameraZoom_Tomahawk : MonoBehaviour
 		if(GUI.RepeatButton(new Rect(878,17,48,48),new GUIContent("","Reset")))
 		{
 			globalvariables.Re_Set = true ;
-			if( globalvariables.touchedIcon_SSD_PowerSupply == boolChecker_B1 ) // power supply
+			if( globalvariables.touchedIcon_SSD_PowerSupply ) // power supply
 			{
 				target.transform.position = new Vector3(0,-0.05f,0.6499999f);
 				target.transform.rotation = Quaternion.Euler(0, 180, 0) ;
 				camera.fieldOfView = 8f ;
 			}
-			else if( globalvariables.touchedIcon_SSD_ENC == boolChecker_B1 )
+			else if( globalvariables.touchedIcon_SSD_ENC )
 			{
 				target.transform.position = new Vector3(0,-0.05f,0.6499999f);
 				target.transform.rotation = Quaternion.Euler(0, 180, 0 );

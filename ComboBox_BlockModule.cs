@@ -64,11 +64,10 @@ public class ComboBox_BlockModule : MonoBehaviour
 
 	public void OnGUI()
 	{
-		bool flag = true;
 		GUI.depth = guiDepth;
 		Rect rect = new Rect(0f, 250f, 500f, 70f);
 		// Any active detail icon draws the header disabled, so the menu cannot open.
-		if (globalvariables.touchedIcon_SF == flag || globalvariables.touchedIcon_HD == flag || globalvariables.touchedIcon_power == flag)
+		if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
 		{
 			GUI.enabled = false;
 			GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -122,8 +121,7 @@ public class ComboBox_BlockModule : MonoBehaviour
 
 	public void disableSF_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -131,8 +129,7 @@ public class ComboBox_BlockModule : MonoBehaviour
 
 	public void disableHD_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}

@@ -88,10 +88,9 @@ public class ComboBox_Gizmo : MonoBehaviour
 
 	public void OnGUI()
 	{
-		bool flag = true;
 		GUI.depth = guiDepth;
 		Rect position = new Rect(0f, 250f, 500f, 70f);
-		if (globalvariables.touchedIcon_SF == flag || globalvariables.touchedIcon_HD == flag || globalvariables.touchedIcon_power == flag)
+		if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
 		{
 			GUI.enabled = false;
 			GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -151,8 +150,7 @@ public class ComboBox_Gizmo : MonoBehaviour
 
 	public void disableSF_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -160,8 +158,7 @@ public class ComboBox_Gizmo : MonoBehaviour
 
 	public void disableHD_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}

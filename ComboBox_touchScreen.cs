@@ -87,8 +87,7 @@ public class ComboBox_touchScreen : MonoBehaviour
 	
 	public virtual void disableSF_txt()
 	{
-		bool active = true;
-		if (Guiscript.enabled == active)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -96,18 +95,16 @@ public class ComboBox_touchScreen : MonoBehaviour
 	
 	public virtual void disableHD_txt()
 	{
-		bool active = true;
-		if (Guiscript.enabled == active)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
 	}
 	public virtual void Update()
 	{
-		bool active = true;
 		// MoveTowards moves at most rotationSpeed * deltaTime degrees per call. For example, 40 *
 		// 0.02 gives 0.8 degrees, so each raised flag is worth only one small step.
-		if (selectedItem == items[0] && globalvariables.clicked0 == active)
+		if (selectedItem == items[0] && globalvariables.clicked0)
 		{
 			euler_hd = rotateDF_Cont.transform.localEulerAngles;
 			target = 180;
@@ -116,7 +113,7 @@ public class ComboBox_touchScreen : MonoBehaviour
 			// The turn continues only while OnGUI keeps raising clicked0 again.
 			globalvariables.clicked0 = false;
 		}
-		if (selectedItem == items[1] && globalvariables.clicked1 == active)
+		if (selectedItem == items[1] && globalvariables.clicked1)
 		{
 			euler_hd = rotateDF_Cont.transform.localEulerAngles;
 			target = 0;

@@ -70,13 +70,12 @@ public class ComboBox_touchscreen_new1 : MonoBehaviour
 	}
 	public virtual void OnGUI()
 	{
-		bool active = true;
 		//Creating GUI for combobox
 		GUI.depth = guiDepth;
 		Rect rect = new Rect(0, 250, 500, 70);
 		// While a drive is clicked, the box is drawn disabled, so it shows the current item but
 		// ignores touches. GUI.enabled is restored afterwards so later controls stay interactive.
-		if (globalvariables.DriveClicked == active)
+		if (globalvariables.DriveClicked)
 		{
 			GUI.enabled = false;
 			GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -139,8 +138,7 @@ public class ComboBox_touchscreen_new1 : MonoBehaviour
 	
 	public virtual void disableSF_txt()
 	{
-		bool active = true;
-		if (Guiscript.enabled == active)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -148,8 +146,7 @@ public class ComboBox_touchscreen_new1 : MonoBehaviour
 	
 	public virtual void disableHD_txt()
 	{
-		bool active = true;
-		if (Guiscript.enabled == active)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}

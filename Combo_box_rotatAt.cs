@@ -82,7 +82,6 @@ public virtual IEnumerator push_rotateDF_Cont()
   }
 	
   public virtual void  OnGUI (){
-	  bool perpetualBool1 = true;
 	   Rect MyBox = new Rect(5,MyBoxDownFinal,590, 90);
 	   Rect MyBox_HD = new Rect(5,MyBoxDownFinal_HD,590, 90);
 	   GUI.Box(MyBox,popTxtBG);
@@ -112,7 +111,7 @@ public virtual IEnumerator push_rotateDF_Cont()
 	  {clickCount=1;
       // popClicked_SF turns true only when the slide-in finishes, so a panel still moving up is
       // not sent back.
-      if(popClicked_SF==perpetualBool1)
+      if(popClicked_SF)
 	  StartCoroutine(AnimateSliderBox_out());
 	   
 	  }
@@ -121,7 +120,7 @@ public virtual IEnumerator push_rotateDF_Cont()
 	  SetGuiBackgroundAlpha(0);
 	 if(GUI.RepeatButton(MyBox_cross_HD,new GUIContent(popTxtBG_HD_cross,"Click to close the text")))
 	  {clickCount=1;
-      if(popClicked_HD==perpetualBool1)
+      if(popClicked_HD)
 	  StartCoroutine(AnimateSliderBox_out_HD());
 	   
 	  }
@@ -239,22 +238,21 @@ public virtual IEnumerator push_rotateDF_Cont()
   }
 	public virtual void  Update (){
 	  
-	   bool parallaxBool = true;
-  if((selectedItem == items[0])&&(globalvariables.clicked0==parallaxBool))
+  if((selectedItem == items[0])&&(globalvariables.clicked0))
   {
   }
-  if((selectedItem == items[1])&&(globalvariables.clicked1==parallaxBool))
+  if((selectedItem == items[1])&&(globalvariables.clicked1))
   {
   }
 
    // The HD turn is applied before the SF turn, so if both flags are set, the SF Slerp runs last.
-   if(globalvariables.clicked3 == parallaxBool){
+   if(globalvariables.clicked3){
   print("globalvariables.clicked3 == true");
   
     RotateToPositiontoHD();
   }
    
-    if(globalvariables.clicked2 == parallaxBool){
+    if(globalvariables.clicked2){
 		RotateToPositiontoSF();
   }   
 	}
@@ -270,8 +268,7 @@ public virtual IEnumerator push_rotateDF_Cont()
 }
     public virtual void RotateToPositiontoHD()
     {
-		bool perpetualBool2 = true;
-        if (globalvariables.clicked3 == perpetualBool2)
+        if (globalvariables.clicked3)
         {
 			print("Target2.position");
             // Faces away from Target2 with world forward as up. Zeroing the quaternion's x and z
@@ -287,8 +284,7 @@ public virtual IEnumerator push_rotateDF_Cont()
 	
 	public virtual void RotateToPositiontoSF()
     {
-		bool perpetualBool2 = true;
-        if (globalvariables.clicked2 == perpetualBool2)
+        if (globalvariables.clicked2)
         {
             newRotation = Quaternion.LookRotation(transform.position - Target.position, Vector3.forward );
             newRotation.z = 0;

@@ -58,8 +58,7 @@ using System.Collections;
 	 
 	 public virtual void  Update()
 	 {
-	 bool perpetualBool = true;
-	 if(loadedScene==perpetualBool)
+	 if(loadedScene)
 	 {
 		loadedScene=false;
 		StartCoroutine(loaded());

@@ -8,8 +8,7 @@ public class GUImenu_25Drivelink : MonoBehaviour {
 	public int oAngle = 180;
     
 	public virtual void  Update (){
-	 bool perpetualBool = true;
-        if (globalvariables.flaggButtonClicked==perpetualBool)
+        if (globalvariables.flaggButtonClicked)
         {
 			float firstRotation = rotateTo25_drive.transform.localEulerAngles.y;
 			print ("firstRotation"+firstRotation);

@@ -5,8 +5,7 @@ public class GUImenu_SFcontrollerlink : MonoBehaviour {
  	public GameObject rotateTo25_drive;
     
 	public virtual void  Update (){
-	 bool perpetualBool = true;
-        if (globalvariables.flaggButtonClicked_SF_Controller==perpetualBool)
+        if (globalvariables.flaggButtonClicked_SF_Controller)
         {
 			// The direction from the drive to the camera is used. The turn repeats
 			// every frame while the flag stays set.

@@ -21,8 +21,7 @@ public class ObjectTo_Center_TopFanBoard : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_TopFanBoard_Object_to_centre == gettrue){
+		if(globalvariables.load_TopFanBoard_Object_to_centre){
             gameObject_TopFanBoard.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_TopFanBoard.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_To_Center_ONE : MonoBehaviour
 	/// deltaTime, e.g. 2% from the parent at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_ONE_Object_to_centre == gettrue){
+		if(globalvariables.load_ONE_Object_to_centre){
             gameObject_ONE.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_ONE.transform.position, Time.deltaTime);
 		}
 	}

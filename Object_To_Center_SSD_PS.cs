@@ -21,8 +21,7 @@ public class Object_To_Center_SSD_PS : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_SSD_PowerSupply_Object_to_centre == gettrue){
+		if(globalvariables.load_SSD_PowerSupply_Object_to_centre){
             gameObject_SSD_PS.transform.position = Vector3.Lerp(gameObject_Tomahawk.transform.position, gameObject_SSD_PS.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,9 +21,8 @@ public class Object_To_center_GizmoBlackDrive : MonoBehaviour
 	/// deltaTime; a 0.02 s frame leaves it 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
 	   
-		if(globalvariables.load_GizmoBlackDrive_Object_to_centre == gettrue) {	
+		if(globalvariables.load_GizmoBlackDrive_Object_to_centre) {	
               gameObject_blackDrive.transform.position = Vector3.Lerp(gameObject_Gizmo.transform.position, gameObject_blackDrive.transform.position, Time.deltaTime);
 	    }
 

@@ -21,8 +21,7 @@ public class Object_to_Center_PS : MonoBehaviour
 	/// deltaTime, e.g. 2% from the tray at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_PS_Object_to_centre == gettrue){
+		if(globalvariables.load_PS_Object_to_centre){
             gameObject_PS.transform.position = Vector3.Lerp(gameObject_DenseTray.transform.position, gameObject_PS.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_to_center : MonoBehaviour
 	/// e.g. 2% from the tray at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_SF_Object_to_centre == gettrue){
+		if(globalvariables.load_SF_Object_to_centre){
             gameObject_HD.transform.position = Vector3.Lerp(gameObject_std_tray.transform.position, gameObject_HD.transform.position, Time.deltaTime);
 		}
 	}

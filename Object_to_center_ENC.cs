@@ -21,8 +21,7 @@ public class Object_to_center_ENC : MonoBehaviour
 	/// e.g. 2% from the tray at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_SF_Object_to_centre_ENC == gettrue){
+		if(globalvariables.load_SF_Object_to_centre_ENC){
             gameObject_ENC.transform.position = Vector3.Lerp(gameObject_std_tray_2.transform.position, gameObject_ENC.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_to_center_FOUR : MonoBehaviour
 	/// deltaTime, e.g. 2% from the parent at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_FOUR_Object_to_centre == gettrue){
+		if(globalvariables.load_FOUR_Object_to_centre){
             gameObject_FOUR.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_FOUR.transform.position, Time.deltaTime);
 		}
 	}

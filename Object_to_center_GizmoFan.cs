@@ -21,8 +21,7 @@ public class Object_to_center_GizmoFan : MonoBehaviour
 	/// e.g. 2% from the parent at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_Fan_Object_to_centre == gettrue){
+		if(globalvariables.load_Fan_Object_to_centre){
             gameObject_fan.transform.position = Vector3.Lerp(gameObject_gizmo.transform.position, gameObject_fan.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_to_center_GizmoNewDrive : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_GizmoNewDrive_Object_to_centre == gettrue){
+		if(globalvariables.load_GizmoNewDrive_Object_to_centre){
             gameObject_NewDrive.transform.position = Vector3.Lerp(gameObject_Gizmo.transform.position, gameObject_NewDrive.transform.position, Time.deltaTime);
 		}
 	}

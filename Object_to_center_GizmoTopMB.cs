@@ -21,8 +21,7 @@ public class Object_to_center_GizmoTopMB : MonoBehaviour
 	/// e.g. 2% from the parent at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_TopMB_Object_to_centre == gettrue){
+		if(globalvariables.load_TopMB_Object_to_centre){
             gameObject_TopMB.transform.position = Vector3.Lerp(gameObject_Gizmo.transform.position, gameObject_TopMB.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_to_center_SSDdrive : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_SSDdrive_Object_to_centre == gettrue){
+		if(globalvariables.load_SSDdrive_Object_to_centre){
             gameObject_SSDdrive.transform.position = Vector3.Lerp(gameObject_Tomahawk.transform.position, gameObject_SSDdrive.transform.position, Time.deltaTime);
 		}
 	}

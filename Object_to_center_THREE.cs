@@ -21,8 +21,7 @@ public class Object_to_center_THREE : MonoBehaviour
 	/// deltaTime, e.g. 2% from the parent at 0.02 s.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_THREE_Object_to_centre == gettrue){
+		if(globalvariables.load_THREE_Object_to_centre){
             gameObject_THREE.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_THREE.transform.position, Time.deltaTime);
 		}
 	}

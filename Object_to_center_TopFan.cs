@@ -21,8 +21,7 @@ public class Object_to_center_TopFan : MonoBehaviour
 	/// at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_TopFan_Object_to_centre == gettrue){
+		if(globalvariables.load_TopFan_Object_to_centre){
             gameObject_TopFan.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_TopFan.transform.position, Time.deltaTime);
 		}
 	}

@@ -21,8 +21,7 @@ public class Object_to_center_backComp : MonoBehaviour
 	/// 0.02 s that is 2% from the tray.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_backComp_Object_to_centre == gettrue){
+		if(globalvariables.load_backComp_Object_to_centre){
             gameObject_backcomp.transform.position = Vector3.Lerp(gameObject_DenseTray.transform.position, gameObject_backcomp.transform.position, Time.deltaTime);
 		}
 	}

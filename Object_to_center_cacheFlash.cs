@@ -21,8 +21,7 @@ public class Object_to_center_cacheFlash : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_cacheFlash_Object_to_centre == gettrue){
+		if(globalvariables.load_cacheFlash_Object_to_centre){
             gameObject_cacheFlash.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_cacheFlash.transform.position, Time.deltaTime);
 		}
 	}

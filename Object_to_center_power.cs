@@ -21,8 +21,7 @@ public class Object_to_center_power : MonoBehaviour
 	/// at 0.02 s that is 2% from the tray.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_SF_Object_to_centre_POWER == gettrue){
+		if(globalvariables.load_SF_Object_to_centre_POWER){
             gameObject_power.transform.position = Vector3.Lerp(gameObject_std_tray_3.transform.position, gameObject_power.transform.position, Time.deltaTime);
 		}
 	}

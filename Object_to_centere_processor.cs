@@ -21,8 +21,7 @@ public class Object_to_centere_processor : MonoBehaviour
 	/// deltaTime; at 0.02 s that is 2% from the parent.
 	/// </summary>
 	public virtual void  Update (){
-	    bool gettrue = true;
-		if(globalvariables.load_processor_Object_to_centre == gettrue){
+		if(globalvariables.load_processor_Object_to_centre){
             gameObject_processor.transform.position = Vector3.Lerp(gameObject_Blk_Module.transform.position, gameObject_processor.transform.position, Time.deltaTime);
 		}
 	}

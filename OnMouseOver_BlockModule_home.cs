@@ -33,13 +33,12 @@ public class OnMouseOver_BlockModule_home : MonoBehaviour
 	}
 	
 	public virtual void OnMouseOver(){
-		bool gettrue = true;
 		
 		// The touched check comes second, so when both flags are true the label stays hidden.
-		if(globalvariables.blockModule_facing == gettrue){
+		if(globalvariables.blockModule_facing){
 		   windowRect5 = new Rect(mousePosition.x + 15, mousePosition.y + 325 , 115, 25);
 		}
-		if(globalvariables.touched_blockModule == gettrue){
+		if(globalvariables.touched_blockModule){
  		   windowRect5 = new Rect(-200, -200, 0, 0);			
 		}			
 	}

@@ -37,15 +37,14 @@ public class OnMouseOver_FOUR : MonoBehaviour
 	}
 	
 	public virtual void OnMouseOver(){
-		bool gettrue = true;
 		
 		// The touched check comes second, so when both flags are true the label moves back off
 		// screen.
-		if(globalvariables.four_icon_facing == gettrue){
+		if(globalvariables.four_icon_facing){
 		   windowRect5 = new Rect(mousePosition.x - 180, mousePosition.y - 100 , 145, 25);
 		    
 		}
-		if(globalvariables.touchedIcon_FOUR == gettrue){
+		if(globalvariables.touchedIcon_FOUR){
  		   windowRect5 = new Rect(-200, -200, 150, 60);			
 		}			
 	}

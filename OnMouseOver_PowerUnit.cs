@@ -33,15 +33,14 @@ public class OnMouseOver_PowerUnit : MonoBehaviour
 	}
 	
 	public virtual void OnMouseOver(){
-		bool gettrue = true;
 		Vector3 tmp = Input.mousePosition;
 	
 		// The touched check comes second, so when both flags are true the label moves back off
 		// screen.
-		if(globalvariables.PowerUnit_icon_facing == gettrue){
+		if(globalvariables.PowerUnit_icon_facing){
 		   windowRect5 = new Rect(mousePosition.x + 38, mousePosition.y - 200 , 120, 25);
 		}
-		if(globalvariables.touchedIcon_POWERUNIT == gettrue){
+		if(globalvariables.touchedIcon_POWERUNIT){
  		   windowRect5 = new Rect(-200, -200, 150, 60);			
 		}			
 	}

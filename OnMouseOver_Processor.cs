@@ -37,15 +37,14 @@ public class OnMouseOver_Processor : MonoBehaviour
 	}
 	
 	public virtual void OnMouseOver(){
-		bool gettrue = true;
 		
 		// The touched check comes second, so when both flags are true the label moves back off
 		// screen.
-		if(globalvariables.Processor_icon_facing == gettrue){
+		if(globalvariables.Processor_icon_facing){
 		   windowRect5 = new Rect(mousePosition.x - 300, mousePosition.y + 100 , 150, 25);
 		    
 		}
-		if(globalvariables.touchedIcon_processor == gettrue){
+		if(globalvariables.touchedIcon_processor){
  		   windowRect5 = new Rect(-200, -200, 150, 60);			
 		}			
 	}

@@ -37,8 +37,7 @@ public class OnMouseOver_SSD_PoweRSupply : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.SSD_PowerSupply_icon_facing == on6)
+		if (globalvariables.SSD_PowerSupply_icon_facing)
 		{
 			// Input.mousePosition counts y up from the bottom of the screen, while GUI rects count
 			// down from the top. The offsets apply in that mixed space.
@@ -46,7 +45,7 @@ public class OnMouseOver_SSD_PoweRSupply : MonoBehaviour
 		}
 		// This check comes after the facing check so that a clicked part stays hidden even while
 		// it faces the viewer.
-		if (globalvariables.touchedIcon_SSD_PowerSupply == on6)
+		if (globalvariables.touchedIcon_SSD_PowerSupply)
 		{
 			windowRect5 = new Rect(-200f, -200f, 0f, 0f);
 		}

@@ -34,15 +34,14 @@ public class OnMouseOver_THREE : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.three_icon_facing == on6)
+		if (globalvariables.three_icon_facing)
 		{
 			// Mouse y grows upward while GUI y grows downward. For example, a pointer at (500,
 			// 400) puts the label at (255, 175).
 			windowRect5 = new Rect(mousePosition.x - 245f, mousePosition.y - 225f, 150f, 25f);
 		}
 		// Runs after the facing check, so a click always wins and the label hides.
-		if (globalvariables.touchedIcon_THREE == on6)
+		if (globalvariables.touchedIcon_THREE)
 		{
 			// Hidden by position, not size. A 150x60 rect at (-200, -200) lies wholly off-screen.
 			windowRect5 = new Rect(-200f, -200f, 150f, 60f);

@@ -33,15 +33,14 @@ public class OnMouseOver_TWO : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.two_icon_facing == on6)
+		if (globalvariables.two_icon_facing)
 		{
 			// Mouse y counts from the bottom and GUI y from the top. For example, a pointer at
 			// (500, 400) puts the label at (360, 175).
 			windowRect5 = new Rect(mousePosition.x - 140f, mousePosition.y - 225f, 130f, 25f);
 		}
 		// Checked last so that a clicked part overrides the facing state and hides the label.
-		if (globalvariables.touchedIcon_TWO == on6)
+		if (globalvariables.touchedIcon_TWO)
 		{
 			windowRect5 = new Rect(-200f, -200f, 150f, 60f);
 		}

@@ -38,15 +38,14 @@ public class OnMouseOver_TopFanBoard : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.TopFanBoard_icon_facing == on6)
+		if (globalvariables.TopFanBoard_icon_facing)
 		{
 			// The 200x75 size holds the four label lines drawn at y 1, 20, 35 and 50. Mouse y runs
 			// bottom-up and GUI y runs top-down.
 			windowRect5 = new Rect(mousePosition.x - 320f, mousePosition.y - 220f, 200f, 75f);
 		}
 		// Runs after the facing check, so clicking always hides the label.
-		if (globalvariables.touchedIcon_TopFanBoard == on6)
+		if (globalvariables.touchedIcon_TopFanBoard)
 		{
 			windowRect5 = new Rect(-200f, -200f, 0f, 0f);
 		}

@@ -34,15 +34,14 @@ public class OnMouseOver_denseTray_home : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.denseTray_facing == on6)
+		if (globalvariables.denseTray_facing)
 		{
 			// The offset applies in mixed spaces, because mouse y counts from the bottom and GUI y
 			// from the top. For example, a pointer at (500, 400) puts the label at (515, 490).
 			windowRect5 = new Rect(mousePosition.x + 15f, mousePosition.y + 90f, 180f, 25f);
 		}
 		// Placed after the facing check so a click overrides it and hides the label.
-		if (globalvariables.touched_denseTray == on6)
+		if (globalvariables.touched_denseTray)
 		{
 			windowRect5 = new Rect(-200f, -200f, 0f, 0f);
 		}

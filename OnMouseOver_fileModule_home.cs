@@ -34,15 +34,14 @@ public class OnMouseOver_fileModule_home : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.fileModule_facing == on6)
+		if (globalvariables.fileModule_facing)
 		{
 			// Mouse y runs upward and GUI y downward. For example, a pointer at (500, 400) puts
 			// the label at (515, 610).
 			windowRect5 = new Rect(mousePosition.x + 15f, mousePosition.y + 210f, 110f, 25f);
 		}
 		// Checked second so a clicked module always hides its label.
-		if (globalvariables.touched_fileModule == on6)
+		if (globalvariables.touched_fileModule)
 		{
 			windowRect5 = new Rect(-200f, -200f, 0f, 0f);
 		}

@@ -41,8 +41,7 @@ public class OnMouse_Over_GizmoBlackDrive : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.GizmoBlackDrive_icon_facing == on6)
+		if (globalvariables.GizmoBlackDrive_icon_facing)
 		{
 			// Mouse y counts from the bottom and GUI y from the top. For example, a pointer at
 			// (500, 400) puts the label at (340, 300).
@@ -50,7 +49,7 @@ public class OnMouse_Over_GizmoBlackDrive : MonoBehaviour
 		}
 		// Runs after the facing check, so a click overrides it. It parks the label further out at
 		// (-400, -400), still fully off-screen at 100x60.
-		if (globalvariables.touchedIcon_GizmoBlackDrive == on6)
+		if (globalvariables.touchedIcon_GizmoBlackDrive)
 		{
 			windowRect5 = new Rect(-400f, -400f, 100f, 60f);
 		}

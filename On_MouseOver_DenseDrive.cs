@@ -34,15 +34,14 @@ public class On_MouseOver_DenseDrive : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.Drive_icon_facing == on6)
+		if (globalvariables.Drive_icon_facing)
 		{
 			// The offset mixes bottom-up mouse y with top-down GUI y. For example, a pointer at
 			// (500, 400) puts the label at (600, 200).
 			windowRect5 = new Rect(mousePosition.x + 100f, mousePosition.y - 200f, 200f, 25f);
 		}
 		// Evaluated after the facing check so a clicked drive stays hidden.
-		if (globalvariables.touchedIcon_Drive == on6)
+		if (globalvariables.touchedIcon_Drive)
 		{
 			windowRect5 = new Rect(-200f, -200f, 200f, 60f);
 		}

@@ -35,15 +35,14 @@ public class On_MouseOver_DensePS : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.PS_icon_facing == on6)
+		if (globalvariables.PS_icon_facing)
 		{
 			// Mouse y is bottom-up and GUI y is top-down. For example, a pointer at (500, 400)
 			// puts the label at (555, 550).
 			windowRect5 = new Rect(mousePosition.x + 55f, mousePosition.y + 150f, 200f, 25f);
 		}
 		// Comes second so clicking always hides the label.
-		if (globalvariables.touchedIcon_PS == on6)
+		if (globalvariables.touchedIcon_PS)
 		{
 			windowRect5 = new Rect(-200f, -200f, 200f, 60f);
 		}

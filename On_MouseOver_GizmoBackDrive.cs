@@ -34,15 +34,14 @@ public class On_MouseOver_GizmoBackDrive : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.BackDrive_icon_facing == on6)
+		if (globalvariables.BackDrive_icon_facing)
 		{
 			// Mouse y counts upward and GUI y downward. For example, a pointer at (500, 400) puts
 			// the label at (350, 500).
 			windowRect5 = new Rect(mousePosition.x - 150f, mousePosition.y + 100f, 130f, 25f);
 		}
 		// Follows the facing check so a click overrides it and hides the label.
-		if (globalvariables.touchedIcon_BackDrive == on6)
+		if (globalvariables.touchedIcon_BackDrive)
 		{
 			windowRect5 = new Rect(-200f, -200f, 200f, 60f);
 		}

@@ -34,15 +34,14 @@ public class On_MouseOver_GizmoNewDrive : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.GizmoNewDrive_icon_facing == on6)
+		if (globalvariables.GizmoNewDrive_icon_facing)
 		{
 			// The offset mixes bottom-up mouse y with top-down GUI y. For example, a pointer at
 			// (500, 400) puts the label at (335, 500).
 			windowRect5 = new Rect(mousePosition.x - 165f, mousePosition.y + 100f, 125f, 25f);
 		}
 		// Runs after the facing check, so a clicked drive always hides its label.
-		if (globalvariables.touchedIcon_GizmoNewDrive == on6)
+		if (globalvariables.touchedIcon_GizmoNewDrive)
 		{
 			windowRect5 = new Rect(-200f, -200f, 120f, 60f);
 		}

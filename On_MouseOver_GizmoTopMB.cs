@@ -38,8 +38,7 @@ public class On_MouseOver_GizmoTopMB : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.TopMB_icon_facing == on6)
+		if (globalvariables.TopMB_icon_facing)
 		{
 			// Mouse y is measured from the bottom and GUI y from the top. For example, a pointer
 			// at (500, 400) puts the label at (325, 275).
@@ -47,7 +46,7 @@ public class On_MouseOver_GizmoTopMB : MonoBehaviour
 		}
 		// Checked after the facing test so a click always hides the label. Only the off-screen
 		// position matters here, not the 120x80 size.
-		if (globalvariables.touchedIcon_TopMB == on6)
+		if (globalvariables.touchedIcon_TopMB)
 		{
 			windowRect5 = new Rect(-200f, -200f, 120f, 80f);
 		}

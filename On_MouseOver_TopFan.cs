@@ -37,15 +37,14 @@ public class On_MouseOver_TopFan : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		bool on6 = true;
-		if (globalvariables.TopFan_facing == on6)
+		if (globalvariables.TopFan_facing)
 		{
 			// The 60x25 rect only fits the short word "Fan". Mouse y runs bottom-up, so a pointer
 			// at (500, 400) puts the label at (625, 250).
 			windowRect5 = new Rect(mousePosition.x + 125f, mousePosition.y - 150f, 60f, 25f);
 		}
 		// Comes after the facing check, so a clicked fan stays hidden.
-		if (globalvariables.touchedIcon_TopFan == on6)
+		if (globalvariables.touchedIcon_TopFan)
 		{
 			windowRect5 = new Rect(-200f, -200f, 0f, 0f);
 		}

@@ -384,14 +384,12 @@ public class ScriptIcon_on_Dense_PowerSource : MonoBehaviour
     /// </summary>
     public virtual void disableSF_txt()
     {
-        var disableOrNot = true;
-        if (Guiscript.enabled == disableOrNot) Guiscript.enabled = false;
+        if (Guiscript.enabled) Guiscript.enabled = false;
     }
 
     public virtual void disableHD_txt()
     {
-        var disableOrNot = true;
-        if (Guiscript.enabled == disableOrNot) Guiscript.enabled = false;
+        if (Guiscript.enabled) Guiscript.enabled = false;
     }
 
     /*------------------------*/
@@ -404,7 +402,6 @@ public class ScriptIcon_on_Dense_PowerSource : MonoBehaviour
         /*---------------------------------*/
         var dv = (PS_To_LookAt_object.transform.position - target_SF.transform.position).normalized;
         /*---------------------------------*/
-        var disableOrNot1 = true;
         // Both vectors are unit length, so a dot product above 0.98 means target_SF's forward axis
         // is within about 11.5 degrees of the direction to PS_To_LookAt_object. Only then does the
         // icon show.
@@ -454,7 +451,7 @@ public class ScriptIcon_on_Dense_PowerSource : MonoBehaviour
 
                 // touchedIcon_PS was set true and popClicked_PS false just above, so this
                 // condition always holds here and the text GUI is always disabled.
-                if (globalvariables.touchedIcon_PS == disableOrNot1 && !popClicked_PS) disableSF_txt();
+                if (globalvariables.touchedIcon_PS && !popClicked_PS) disableSF_txt();
                 StartCoroutine_Auto(dissolve_SF());
             }
         }

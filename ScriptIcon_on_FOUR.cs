@@ -90,8 +90,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (popClicked_FOUR == flag)
+		if (popClicked_FOUR)
 		{
 			// OnGUI runs several times per frame, so this starts a coroutine on each event. Only a
 			// start made while heightValue is 75 does any work.
@@ -151,12 +150,11 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 
 	public virtual void SF_buttonClicked()
 	{
-		bool flag = true;
 		if (isClicked)
 		{
 			if (Input.GetMouseButton(0))
 			{
-				if (popClicked_FOUR == flag)
+				if (popClicked_FOUR)
 				{
 					// Clearing popClicked_FOUR stops OnGUI from drawing the panel from the next
 					// event on.
@@ -202,8 +200,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 	/// </summary>
 	public virtual void home_buttonClicked()
 	{
-		bool flag = true;
-		if (popClicked_FOUR == flag)
+		if (popClicked_FOUR)
 		{
 			popClicked_FOUR = false;
 			popClicked_FOUR_pushOut = true;
@@ -250,8 +247,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 
 	public virtual void disableSF_txt()
 	{
-		bool flag = true;
-		if (((MonoBehaviour)Guiscript).enabled == flag)
+		if (((MonoBehaviour)Guiscript).enabled)
 		{
 			((MonoBehaviour)Guiscript).enabled = false;
 		}
@@ -259,8 +255,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 
 	public virtual void disableHD_txt()
 	{
-		bool flag = true;
-		if (((MonoBehaviour)Guiscript).enabled == flag)
+		if (((MonoBehaviour)Guiscript).enabled)
 		{
 			((MonoBehaviour)Guiscript).enabled = false;
 		}
@@ -268,7 +263,6 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 
 	public virtual void FixedUpdate()
 	{
-		bool flag = true;
 		// Time.frameCount stays the same within a frame, so if FixedUpdate runs several times in
 		// one frame, each run in a 30th frame collects.
 		if (Time.frameCount % 30 == 0)
@@ -325,7 +319,7 @@ public class ScriptIcon_on_FOUR : MonoBehaviour
 					GetComponent<ScriptIcon_on_TopFan>().enabled = false;
 					GetComponent<ScriptIcon_on_cacheFlashBackup>().enabled = false;
 					globalvariables.FOUR_round_button_clicked = true;
-					if (globalvariables.touchedIcon_FOUR == flag && !popClicked_FOUR)
+					if (globalvariables.touchedIcon_FOUR && !popClicked_FOUR)
 					{
 						disableSF_txt();
 					}

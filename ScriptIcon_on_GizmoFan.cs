@@ -97,10 +97,9 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
     }
     public virtual void OnGUI ()
     {
-        var trueValue = true;
         // OnGUI runs several times per frame, so a new AnimateSliderBox_in coroutine is started on
         // each pass. Only one started while heightValue is 75 changes anything.
-        if (popClicked_fan == trueValue) {
+        if (popClicked_fan) {
             StartCoroutine(AnimateSliderBox_in());
             // The area's top is Screen.height - heightValue. When heightValue is 115, the
             // 115-pixel panel sits flush with the bottom edge.
@@ -163,9 +162,8 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
     /// </summary>
     public virtual void SF_buttonClicked ()
     {
-        var trueValue = true;
         if (isClicked && Input.GetMouseButton(0)) {
-            if (popClicked_fan == trueValue) {
+            if (popClicked_fan) {
                 popClicked_fan = false;
                 // popClicked_fan_pushOut is set only when the panel was showing.
                 popClicked_fan_pushOut = true;
@@ -253,8 +251,7 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
     /// </summary>
     public virtual void home_buttonClicked ()
     {
-        var trueValue = true;
-        if (popClicked_fan == trueValue) {
+        if (popClicked_fan) {
             popClicked_fan = false;
             popClicked_fan_pushOut = true;
         }
@@ -343,15 +340,13 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
     }
     public virtual void disableSF_txt ()
     {
-        var trueValue = true;
-        if (Guiscript.enabled == trueValue) {
+        if (Guiscript.enabled) {
             Guiscript.enabled = false;
         }
     }
     public virtual void disableHD_txt ()
     {
-        var trueValue = true;
-        if (Guiscript.enabled == trueValue) {
+        if (Guiscript.enabled) {
             Guiscript.enabled = false;
         }
     }
@@ -361,7 +356,6 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
     /// </summary>
     public virtual void FixedUpdate ()
     {
-        var trueValue = true;
         if (Time.frameCount % 30 == 0) {
             System.GC.Collect();
         }
@@ -402,7 +396,7 @@ public class ScriptIcon_on_GizmoFan : MonoBehaviour
                 (((scriptIcon_on_GizmoBackDrive) GetComponent(typeof(scriptIcon_on_GizmoBackDrive))) as MonoBehaviour).enabled = false;
                 (((scriptIcon_on_TopMotherB) GetComponent(typeof(scriptIcon_on_TopMotherB))) as MonoBehaviour).enabled = false;
                 globalvariables.Fan_round_button_clicked = true;
-                if (globalvariables.touchedIcon_Fan == trueValue && !popClicked_fan) {
+                if (globalvariables.touchedIcon_Fan && !popClicked_fan) {
                     disableSF_txt();
                 }
                 // Started once per hit. A second hit before the mask takes effect would start a

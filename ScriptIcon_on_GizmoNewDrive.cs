@@ -157,8 +157,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		bool isTrue = true;
-		if (popClicked_NewDrive == isTrue)
+		if (popClicked_NewDrive)
 		{
 			// Runs on every OnGUI call, but the coroutine acts only when heightValue is exactly
 			// 75, so repeated starts are no-ops otherwise.
@@ -227,10 +226,9 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	/// </summary>
 	public virtual void SF_buttonClicked()
 	{
-		bool isTrue = true;
 		if (isClicked && Input.GetMouseButton(0))
 		{
-			if (popClicked_NewDrive == isTrue)
+			if (popClicked_NewDrive)
 			{
 				popClicked_NewDrive = false;
 				popClicked_NewDrive_pushOut = true;
@@ -293,8 +291,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	/// </summary>
 	public virtual void home_buttonClicked()
 	{
-		bool isTrue = true;
-		if (popClicked_NewDrive == isTrue)
+		if (popClicked_NewDrive)
 		{
 			popClicked_NewDrive = false;
 			popClicked_NewDrive_pushOut = true;
@@ -363,8 +360,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 
 	public virtual void disableSF_txt()
 	{
-		bool isTrue = true;
-		if (((Behaviour)Guiscript).enabled == isTrue)
+		if (((Behaviour)Guiscript).enabled)
 		{
 			((Behaviour)Guiscript).enabled = false;
 		}
@@ -372,8 +368,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 
 	public virtual void disableHD_txt()
 	{
-		bool isTrue = true;
-		if (((Behaviour)Guiscript).enabled == isTrue)
+		if (((Behaviour)Guiscript).enabled)
 		{
 			((Behaviour)Guiscript).enabled = false;
 		}
@@ -385,7 +380,6 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 	/// </summary>
 	public virtual void FixedUpdate()
 	{
-		bool isTrue = true;
 		// Forces a full collection every 30th frame; FixedUpdate can run several times or not at
 		// all per frame, so this is not exactly once every 30 frames.
 		if (Time.frameCount % 30 == 0)
@@ -436,7 +430,7 @@ public class ScriptIcon_on_GizmoNewDrive : MonoBehaviour
 		((scriptIcon_on_GizmoBackDrive)GetComponent(typeof(scriptIcon_on_GizmoBackDrive))).enabled = false;
 		((scriptIcon_on_TopMotherB)GetComponent(typeof(scriptIcon_on_TopMotherB))).enabled = false;
 		globalvariables.GizmoNewDrive_round_button_clicked = true;
-		if (globalvariables.touchedIcon_GizmoNewDrive == isTrue && !popClicked_NewDrive)
+		if (globalvariables.touchedIcon_GizmoNewDrive && !popClicked_NewDrive)
 		{
 			disableSF_txt();
 		}

@@ -30,7 +30,6 @@ public class ScriptIcon_on_HighlyAccelarated : MonoBehaviour
 
 	public virtual void FixedUpdate()
 	{
-		bool isTrue = true;
 		if (Time.frameCount % 30 == 0)
 		{
 			GC.Collect();
@@ -70,7 +69,7 @@ public class ScriptIcon_on_HighlyAccelarated : MonoBehaviour
 		// scene.
 		globalvariables.touched_HighlyAccelarated = true;
 		layerMask2 = -67108865;
-		if (globalvariables.touched_HighlyAccelarated == isTrue)
+		if (globalvariables.touched_HighlyAccelarated)
 		{
 			Application.LoadLevel("HighlyAccelaratedFlash");
 		}

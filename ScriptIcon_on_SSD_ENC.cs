@@ -108,11 +108,10 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	}
 	public virtual void OnGUI()
 	{
-		bool flag = true;
 		// OnGUI runs several times per frame, so this starts a new AnimateSliderBox_in coroutine
 		// on each pass; only the one that sees heightValue exactly 75 moves the panel, the rest
 		// end at once.
-		if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC == flag))
+		if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC))
 		{
 			StartCoroutine(this.AnimateSliderBox_in());
 			// The panel's top is Screen.height minus heightValue, so a larger heightValue shows
@@ -190,10 +189,9 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	/// </summary>
 	public virtual void SF_buttonClicked()
 	{
-		bool flag = true;
 		if ((this.isClicked && Input.GetMouseButton(0)))
 		{
-			if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC == flag))
+			if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC))
 			{
 				ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC = false;
 				// pushOut is raised only when the panel was actually open.
@@ -270,8 +268,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	/// </summary>
 	public virtual void home_buttonClicked()
 	{
-		bool flag = true;
-		if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC == flag))
+		if ((ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC))
 		{
 			ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC = false;
 			ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC_pushOut = true;
@@ -349,8 +346,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	}
 	public virtual void disableSF_txt()
 	{
-		bool flag = true;
-		bool flag2 = (this.Guiscript.enabled == flag);
+		bool flag2 = (this.Guiscript.enabled);
 		if (flag2)
 		{
 			this.Guiscript.enabled = false;
@@ -358,8 +354,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	}
 	public virtual void disableHD_txt()
 	{
-		bool flag = true;
-		bool flag2 = (this.Guiscript.enabled == flag);
+		bool flag2 = (this.Guiscript.enabled);
 		if (flag2)
 		{
 			this.Guiscript.enabled = false;
@@ -367,8 +362,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	}
 	public virtual void FixedUpdate()
 	{
-		bool flag = true;
-		if ((ScriptIcon_on_SSD_ENC.rotation_on == flag))
+		if ((ScriptIcon_on_SSD_ENC.rotation_on))
 		{
 		}
 		// Forces a full garbage collection every 30 fixed steps; Time.frameCount can repeat across
@@ -388,8 +382,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 				int num = 67108864;
 				this.layerMask_SSD_ENC = num;
 				this.SSD_ENC_icon.enabled = true;
-				bool flag3 = true;
-				globalvariables.SSD_ENC_icon_facing = flag3;
+				globalvariables.SSD_ENC_icon_facing = true;
 			}
 		}
 		else
@@ -422,9 +415,8 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 				this.layerMask_SSD_ENC = num2;
 				((scriptIcon_On_SSDdrive)base.GetComponent(typeof(scriptIcon_On_SSDdrive))).enabled = false;
 				((ScriptIcon_on_SSD_powersupply)base.GetComponent(typeof(ScriptIcon_on_SSD_powersupply))).enabled = false;
-				bool flag5 = true;
-				globalvariables.SSD_ENC_round_button_clicked = flag5;
-				if (((globalvariables.touchedIcon_SSD_ENC == flag) && !ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC))
+				globalvariables.SSD_ENC_round_button_clicked = true;
+				if (((globalvariables.touchedIcon_SSD_ENC) && !ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC))
 				{
 					this.disableSF_txt();
 				}
@@ -468,8 +460,7 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 		this.dissolve_object_tomahawk.enabled = true;
 		this.enable_object_tomahawk.enabled = false;
 		yield return new WaitForSeconds(2.5f);
-		bool flag = true;
-		ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC = flag;
+		ScriptIcon_on_SSD_ENC.popClicked_SSD_ENC = true;
 		globalvariables.SSD_ENC_round_button_clicked = false;
 		bool flag2 = true;
 		globalvariables.load_SSD_ENC_Object_to_centre = flag2;

@@ -479,9 +479,8 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
 
     public virtual void disableSF_txt()
     {
-        bool flag = true;
         var enabled = Guiscript.enabled;
-        object obj = flag;
+        object obj = true;
         if (RuntimeServices.EqualityOperator(enabled, obj))
         {
             Guiscript.enabled = false;
@@ -490,9 +489,8 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        bool flag = true;
         var enabled = Guiscript.enabled;
-        object obj = flag;
+        object obj = true;
         if (RuntimeServices.EqualityOperator(enabled, obj))
         {
             Guiscript.enabled = false;
@@ -501,7 +499,6 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        bool flag = true;
         // Time.frameCount counts rendered frames, not physics steps. The forced collection happens
         // on FixedUpdate calls that fall on every 30th rendered frame, which can be more or less
         // often depending on the frame rate.
@@ -591,7 +588,7 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
                 // was set false, so this condition always holds here and the text script is always
                 // disabled on a hit.
                 var obj2 = globalvariables.touchedIcon_cacheFlash;
-                object obj3 = flag;
+                object obj3 = true;
                 if (RuntimeServices.EqualityOperator(obj2, obj3) && !popClicked_cacheFlash)
                 {
                     disableSF_txt();

@@ -87,7 +87,6 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
 		float num = 0f;
 		// A zero alpha hides the window background. It is set back to 1 at the end so that other
 		// GUI drawing is not affected.
@@ -104,7 +103,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 			// a 1080 px screen and a 180 px window give y = 1200, which is off screen.
 			windowRect2.y = Mathf.Clamp(windowRect2.y, Screen.height + 300 - windowRect2.height, Screen.height + 300 - windowRect2.height);
 		}
-		else if (popClicked_ENC == flag)
+		else if (popClicked_ENC)
 		{
 			// While open, dragging is limited to a short band near the bottom. With a 1080 px
 			// screen and a 180 px window, y stays between 907 and 972.
@@ -112,7 +111,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 		}
 		// This is a one-shot request: it throws the panel off screen for one frame and then clears
 		// itself, so later frames use the popClicked_ENC rules.
-		if (popClicked_ENC_pushOut == flag)
+		if (popClicked_ENC_pushOut)
 		{
 			windowRect2.y = Mathf.Clamp(windowRect2.y, Screen.height + 300 - windowRect2.height, Screen.height + 300 - windowRect2.height);
 			popClicked_ENC_pushOut = false;
@@ -154,7 +153,6 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 
 	public virtual void ENC_buttonClicked()
 	{
-		bool flag = true;
 		// The close button calls this before isClicked_ENC is set, so the first frame of a press
 		// returns here. The reset happens on a later RepeatButton frame while the left mouse
 		// button is still held.
@@ -162,7 +160,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 		{
 			return;
 		}
-		if (popClicked_ENC == flag)
+		if (popClicked_ENC)
 		{
 			popClicked_ENC = false;
 			popClicked_ENC_pushOut = true;
@@ -213,8 +211,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 	/// </summary>
 	public virtual void home_buttonClicked_ENC()
 	{
-		bool flag = true;
-		if (popClicked_ENC == flag)
+		if (popClicked_ENC)
 		{
 			popClicked_ENC = false;
 			popClicked_ENC_pushOut = true;
@@ -277,8 +274,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 
 	public virtual void disableSF_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -286,8 +282,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 
 	public virtual void disableHD_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -295,7 +290,6 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 
 	public virtual void FixedUpdate()
 	{
-		bool flag = true;
 		// Time.frameCount counts rendered frames, not physics steps. FixedUpdate can run several
 		// times or not at all in one frame, so this collection may repeat or be skipped.
 		if (Time.frameCount % 30 == 0)
@@ -337,7 +331,7 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 				((MonoBehaviour)(scriptOnIcon_for_windows)GetComponent(typeof(scriptOnIcon_for_windows))).enabled = false;
 				((MonoBehaviour)(ScriptOnIcons_Power_for_windows)GetComponent(typeof(ScriptOnIcons_Power_for_windows))).enabled = false;
 				globalvariables.ENC_round_button_clicked = true;
-				if (globalvariables.touchedIcon_HD == flag)
+				if (globalvariables.touchedIcon_HD)
 				{
 					if (!popClicked_ENC)
 					{

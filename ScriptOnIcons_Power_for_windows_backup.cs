@@ -118,7 +118,6 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
     {
         // Alpha 0 here makes the window frame's background invisible; it is set back to 1 at the
         // end so later GUI code is unaffected.
-        bool flag = true;
         int num = 0;
         var backgroundColor = GUI.backgroundColor;
         int num2;
@@ -138,7 +137,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
         }
         else
         {
-            if (popClicked_power == flag)
+            if (popClicked_power)
             {
                 // Shown state: y may only vary by 65 px (bottom plus 7 to bottom plus 72), so a
                 // drag cannot pull it far.
@@ -147,7 +146,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
         }
 
         // Checked after the shown/hidden branch so a push-out in the same frame overrides it.
-        if (popClicked_power_pushOut == flag)
+        if (popClicked_power_pushOut)
         {
             windowRect1.y = Mathf.Clamp(windowRect1.y, (float)(Screen.height + 300 - windowRect1.height), (float)(Screen.height + 300 - windowRect1.height));
             popClicked_power_pushOut = false;
@@ -215,10 +214,9 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
     /// </summary>
     public virtual void power_buttonClicked()
     {
-        bool flag = true;
         if (isClicked_power && Input.GetMouseButton(0))
         {
-            if (popClicked_power == flag)
+            if (popClicked_power)
             {
                 popClicked_power = false;
                 popClicked_power_pushOut = true;
@@ -293,8 +291,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
     /// </summary>
     public virtual void home_buttonClicked_power()
     {
-        bool flag = true;
-        if (popClicked_power == flag)
+        if (popClicked_power)
         {
             popClicked_power = false;
             popClicked_power_pushOut = true;
@@ -376,8 +373,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
 
     public virtual void disableSF_txt()
     {
-        bool flag = true;
-        if (Guiscript.enabled == flag)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -385,8 +381,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        bool flag = true;
-        if (Guiscript.enabled == flag)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -394,7 +389,6 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        bool flag = true;
         // Forces a full garbage collection every 30th rendered frame; frameCount counts rendered
         // frames, not fixed steps.
         if (Time.frameCount % 30 == 0)
@@ -445,7 +439,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
                 object obj2 = GetComponent(typeof(scriptOnIcon_for_windows));
                 (obj2 as MonoBehaviour).enabled = false;
                 globalvariables.power_round_button_clicked = true;
-                if (globalvariables.touchedIcon_power == flag && !popClicked_power)
+                if (globalvariables.touchedIcon_power && !popClicked_power)
                 {
                     disableSF_txt();
                 }

@@ -22,8 +22,7 @@ public class Start_demo : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (ReadyToFire == flag)
+		if (ReadyToFire)
 		{
 			Application.LoadLevel("DF_Controller");
 		}

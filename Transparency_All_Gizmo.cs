@@ -41,11 +41,10 @@ public class Transparency_All_Gizmo : MonoBehaviour {
 
 	}
 	public void Update () {
-		var selected = true;
 		// The blocks are checked in order and each sets every renderer, so if several flags are
 		// true at once the last true block decides what is visible, and the fade still steps only
 		// once per block that runs.
-		if (globalvariables.hideOtherObject_GizmoBlackDrive == selected) {
+		if (globalvariables.hideOtherObject_GizmoBlackDrive) {
 			// Fading stops once alpha reaches 0 or below, so the last step may leave it slightly
 			// negative, for example 0.005 minus 0.01 gives -0.005.
 			if (!(Gizmo2.renderer.material.color.a <= 0)) {
@@ -83,7 +82,7 @@ public class Transparency_All_Gizmo : MonoBehaviour {
 
 			
 		}
-		if (globalvariables.hideOtherObject_Gizmofan == selected) {
+		if (globalvariables.hideOtherObject_Gizmofan) {
 			if (!(Gizmo2.renderer.material.color.a <= 0)) {
 				var fadedAlpha = Gizmo2.renderer.material.color.a - 0.01f;
 				var color = Gizmo2.renderer.material.color;
@@ -113,7 +112,7 @@ public class Transparency_All_Gizmo : MonoBehaviour {
 			TopMotherB2.enabled = false;
 			
 		}
-		if (globalvariables.hideOtherObject_GizmoNEWDrive == selected) {
+		if (globalvariables.hideOtherObject_GizmoNEWDrive) {
 			if (!(Gizmo2.renderer.material.color.a <= 0)) {
 				var fadedAlpha = Gizmo2.renderer.material.color.a - 0.01f;
 				var color = Gizmo2.renderer.material.color;
@@ -143,7 +142,7 @@ public class Transparency_All_Gizmo : MonoBehaviour {
 			TopMotherB2.enabled = false;
 			
 		}
-		if (globalvariables.hideOtherObject_GizmoBackDrive == selected) {
+		if (globalvariables.hideOtherObject_GizmoBackDrive) {
 			if (!(Gizmo2.renderer.material.color.a <= 0)) {
 				var fadedAlpha = Gizmo2.renderer.material.color.a - 0.01f;
 				var color = Gizmo2.renderer.material.color;
@@ -173,7 +172,7 @@ public class Transparency_All_Gizmo : MonoBehaviour {
 			TopMotherB2.enabled = false;
 
 		}
-		if (globalvariables.hideOtherObject_GizmoTopMotherB == selected) {
+		if (globalvariables.hideOtherObject_GizmoTopMotherB) {
 			if (!(Gizmo2.renderer.material.color.a <= 0)) {
 				var fadedAlpha = Gizmo2.renderer.material.color.a - 0.01f;
 				var color = Gizmo2.renderer.material.color;

@@ -87,13 +87,11 @@ public class Transparency_All_blockModule : MonoBehaviour
     // Update is called once per frame
     public void Update ()
     {
-		// Always true, so each test below is the same as testing the flag itself. When every flag
-		// is false, Update changes nothing: the housings keep their current alpha and the parts
-		// keep their current enabled state.
-		bool ifBool = true;   
+		// When every flag is false, Update changes nothing: the housings keep their current alpha
+		// and the parts keep their current enabled state.
 //For module	
 		
-		if (globalvariables.hideOtherObject_ONE == ifBool)  
+		if (globalvariables.hideOtherObject_ONE)  
 		{
 			// While the housing's alpha is above zero, each frame this block runs takes 0.01 off
 			// it. The step does not use Time.deltaTime, so the fade speed follows the frame rate.
@@ -223,7 +221,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		// If two or more flags are true at once, the last true block in this order decides which
 		// parts are drawn. Each true block also takes another 0.01 off the housings, so with two
 		// flags true the fade from 1 to 0 takes about 50 frames instead of 100.
-		if (globalvariables.hideOtherObject_TopFanBoard == ifBool)
+		if (globalvariables.hideOtherObject_TopFanBoard)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -329,7 +327,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 					
-		if (globalvariables.hideOtherObject_topfan == ifBool)  
+		if (globalvariables.hideOtherObject_topfan)  
 		{
 		    if(Blk_Module1.renderer.material.color.a > 0)
 		    {
@@ -433,7 +431,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 			
 		
-		if (globalvariables.hideOtherObject_cacheFlash == ifBool) 
+		if (globalvariables.hideOtherObject_cacheFlash) 
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -537,7 +535,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 		
-		if (globalvariables.hideOtherObject_processorBlade == ifBool) 
+		if (globalvariables.hideOtherObject_processorBlade) 
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -642,7 +640,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 		
-		if (globalvariables.hideOtherObject_FOUR == ifBool)
+		if (globalvariables.hideOtherObject_FOUR)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -744,7 +742,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 		
-		if (globalvariables.hideOtherObject_THREE == ifBool)
+		if (globalvariables.hideOtherObject_THREE)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -848,7 +846,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 		
-		if (globalvariables.hideOtherObject_TWO == ifBool)
+		if (globalvariables.hideOtherObject_TWO)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -953,7 +951,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		}
 		
 		
-		if (globalvariables.hideOtherObject_PowerUnit == ifBool)
+		if (globalvariables.hideOtherObject_PowerUnit)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{
@@ -1058,7 +1056,7 @@ public class Transparency_All_blockModule : MonoBehaviour
 		
 		// This is the last block in the order, so when this flag shares a frame with another true
 		// flag, its show and hide set is the one left in place.
-		if (globalvariables.hideOtherObject_belowPowerSupply == ifBool)
+		if (globalvariables.hideOtherObject_belowPowerSupply)
 		{
 			if(Blk_Module1.renderer.material.color.a > 0)
 			{

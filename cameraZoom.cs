@@ -235,7 +235,6 @@ public class cameraZoom : MonoBehaviour
 		public virtual void  OnGUI ()
 		{
 	
-			bool Active = true;
 			Color bgColor;
 			
 			
@@ -253,7 +252,7 @@ public class cameraZoom : MonoBehaviour
 	
 			// Equal bounds again: the panel snaps to 100 pixels above the bottom when open, or 500
 			// below the usual spot (off screen) when closed.
-			if(globalvariables.Resource_but_clicked == Active)
+			if(globalvariables.Resource_but_clicked)
 				windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, Screen.height -100 - windowRect1_Resource1.height , Screen.height -100 - windowRect1_Resource1.height);
 			else
 				windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, Screen.height + 500 - windowRect1_Resource1.height , Screen.height  + 500 - windowRect1_Resource1.height);
@@ -276,7 +275,7 @@ public class cameraZoom : MonoBehaviour
 			windowRect1_HELP1 = GUI.Window(30, windowRect1_HELP1, DoMyWindow_HELP, "");
 			windowRect1_HELP1.x = Mathf.Clamp(windowRect1_HELP1.x, (Screen.width - 800) / 2, (Screen.width - 800) / 2 );
 		
-			if(globalvariables.Help_but_clicked == Active)
+			if(globalvariables.Help_but_clicked)
 				windowRect1_HELP1.y = Mathf.Clamp(windowRect1_HELP1.y, Screen.height -100 - windowRect1_HELP1.height , Screen.height -100 - windowRect1_HELP1.height);
 			else
 				windowRect1_HELP1.y = Mathf.Clamp(windowRect1_HELP1.y, Screen.height +500 - windowRect1_HELP1.height , Screen.height + 500  - windowRect1_HELP1.height);
@@ -296,7 +295,7 @@ public class cameraZoom : MonoBehaviour
 			windowRect1_contact = GUI.Window(75, windowRect1_contact, DoMyWindow_contact, "");
 			windowRect1_contact.x = Mathf.Clamp(windowRect1_contact.x, (Screen.width - 800) / 2, (Screen.width - 800) / 2 );
 	
-			if(globalvariables.contact_but_clicked == Active)
+			if(globalvariables.contact_but_clicked)
 				windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, Screen.height -100 - windowRect1_contact.height , Screen.height -100 - windowRect1_contact.height);
 			else
 				windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, Screen.height + 500 - windowRect1_contact.height , Screen.height  + 500 - windowRect1_contact.height);
@@ -497,7 +496,6 @@ public class cameraZoom : MonoBehaviour
 		/// </summary>
 		public virtual void  DoMyWindow2 (int windowID)
 		{
-			bool IsPressed = true;
 				
 			// Kept in front so the sliding panels never cover the toolbar.
 			GUI.BringWindowToFront(1);
@@ -522,13 +520,13 @@ public class cameraZoom : MonoBehaviour
 			
 					globalvariables.Re_Set = true;
 				
-				if(globalvariables.touchedIcon_HD == IsPressed)	
+				if(globalvariables.touchedIcon_HD)	
 				{
 					target.transform.position = new Vector3(3.458646f , -3.34f , -7.919968f );
 					target.transform.rotation = Quaternion.Euler(0, 180, 0);
 					camera.fieldOfView = startFieldOfView;
 				}
-				else if(globalvariables.touchedIcon_power == IsPressed)
+				else if(globalvariables.touchedIcon_power)
 				{
 					target.transform.position = new Vector3(3.458646f , -3.34f , -7.919968f );
 					target.transform.rotation = Quaternion.Euler(0, 180, 0);

@@ -67,7 +67,6 @@ windowRect1_HELP = new Rect(20,20,700,400);
 	
 	void OnGUI(){
 
-	bool true1 = true;
 
 	// Background alpha is zeroed before drawing windows so their default frames are invisible, and
 	// set back to 1 afterwards so other GUI code sees the normal colour.
@@ -79,7 +78,7 @@ windowRect1_HELP = new Rect(20,20,700,400);
     // Help panel X is clamped to a single value, so it stays centred for an 800-wide area no
     // matter where it is dragged; Y is pinned either 55 pixels above the bottom edge (shown) or
     // 500 below it (parked off screen).
-    if (Help_but_clicked == true1)
+    if (Help_but_clicked)
         windowRect1_HELP.y=Mathf.Clamp(windowRect1_HELP.y, Screen.height-55-windowRect1_HELP.height, Screen.height -55 - windowRect1_HELP.height);        
     else windowRect1_HELP.y=Mathf.Clamp(windowRect1_HELP.y, Screen.height+500-windowRect1_HELP.height , Screen.height+500-windowRect1_HELP.height); 
 			

@@ -48,12 +48,11 @@ public class comboBox_SMU : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        const bool x = true;
         // The static depth is shared by every instance and swapped with touchScreen_rotate's
         // depth, so the open list draws above that script's GUI.
         GUI.depth = guiDepth;
         Rect areaofComboMenu = new Rect(0, 250, 500, 70);
-        if (globalvariables.touchedIcon_SF == x || globalvariables.touchedIcon_HD == x || globalvariables.touchedIcon_power == x)
+        if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
         {
             // Disabling only around this call keeps the label visible without letting it react;
             // GUI.enabled is restored so later GUI code stays interactive.
@@ -110,8 +109,7 @@ public class comboBox_SMU : MonoBehaviour
 
     public virtual void disableSF_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -119,8 +117,7 @@ public class comboBox_SMU : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x )
+        if (Guiscript.enabled )
         {
             Guiscript.enabled = false;
         }

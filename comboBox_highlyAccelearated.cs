@@ -73,12 +73,11 @@ public class comboBox_highlyAccelearated : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        const bool x = true;
         GUI.depth = guiDepth;
         Rect areaofComboMenu = new Rect(0, 250, 500, 70);
         // The menu is locked while a hotspot icon is touched, so a scene change cannot interrupt
         // an open hotspot.
-        if (globalvariables.touchedIcon_SF == x || globalvariables.touchedIcon_HD == x || globalvariables.touchedIcon_power == x)
+        if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
         {
             GUI.enabled = false;
             GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -139,8 +138,7 @@ public class comboBox_highlyAccelearated : MonoBehaviour
 
     public virtual void disableSF_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -148,8 +146,7 @@ public class comboBox_highlyAccelearated : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x )
+        if (Guiscript.enabled )
         {
             Guiscript.enabled = false;
         }

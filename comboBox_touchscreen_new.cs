@@ -74,12 +74,11 @@ public class comboBox_touchscreen_new : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        const bool x = true;
         GUI.depth = guiDepth;
         Rect areaofComboMenu = new Rect(0, 250, 500, 70);
         // The product menu stays disabled while any hotspot icon is touched, which keeps scene
         // switches from cutting into an active hotspot.
-        if (globalvariables.touchedIcon_SF == x || globalvariables.touchedIcon_HD == x || globalvariables.touchedIcon_power == x)
+        if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
         {
             GUI.enabled = false;
             GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -143,8 +142,7 @@ public class comboBox_touchscreen_new : MonoBehaviour
 
     public virtual void disableSF_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -152,8 +150,7 @@ public class comboBox_touchscreen_new : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        const bool x = true;
-        if (Guiscript.enabled == x )
+        if (Guiscript.enabled )
         {
             Guiscript.enabled = false;
         }

@@ -126,7 +126,6 @@ public class Combo_box_js : MonoBehaviour
     public virtual void OnGUI()
     {
         // The comparisons with flag behave the same as testing the bool directly.
-        bool flag = true;
         Rect rect = new Rect(5f, MyBoxDownFinal, 590f, 90f);
         Rect rect2 = new Rect(5f, MyBoxDownFinal_HD, 590f, 90f);
         GUI.Box(rect, popTxtBG);
@@ -179,7 +178,7 @@ public class Combo_box_js : MonoBehaviour
         if (GUI.RepeatButton(position3, new GUIContent(popTxtBG_cross, "Click to close the text")))
         {
             clickCount = 1;
-            if (popClicked_SF == flag)
+            if (popClicked_SF)
             {
                 StartCoroutine(AnimateSliderBox_out());
                 enableSF_txt();
@@ -198,7 +197,7 @@ public class Combo_box_js : MonoBehaviour
         {
             print("You are in HD");
             clickCount = 1;
-            if (popClicked_HD == flag)
+            if (popClicked_HD)
             {
                 StartCoroutine(AnimateSliderBox_out_HD());
                 enableSF_txt();
@@ -481,8 +480,7 @@ public class Combo_box_js : MonoBehaviour
     /// </summary>
     public virtual void disableSF_txt()
     {
-        bool flag = true;
-        if (Guiscript.enabled == flag)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -490,8 +488,7 @@ public class Combo_box_js : MonoBehaviour
 
     public virtual void disableHD_txt()
     {
-        bool flag = true;
-        if (Guiscript.enabled == flag)
+        if (Guiscript.enabled)
         {
             Guiscript.enabled = false;
         }
@@ -499,11 +496,10 @@ public class Combo_box_js : MonoBehaviour
 
     public virtual void Update()
     {
-        bool flag = true;
         // Each part's alpha rises 0.02 per frame while below 1. A part going from 0 to full takes
         // 50 frames. Reading renderer.material gives this renderer its own material instance, so
         // the fade does not affect other objects sharing the material.
-        if (selectedItem == items[0] && globalvariables.clicked0 == flag)
+        if (selectedItem == items[0] && globalvariables.clicked0)
         {
             if (DF_subobj1.renderer.material.color.a < 1f)
             {
@@ -587,7 +583,7 @@ public class Combo_box_js : MonoBehaviour
             // Clearing this means another step needs OnGUI to set clicked0 again.
             globalvariables.clicked0 = false;
         }
-        if (selectedItem == items[1] && globalvariables.clicked1 == flag)
+        if (selectedItem == items[1] && globalvariables.clicked1)
         {
             if (DF_subobj1.renderer.material.color.a < 1f)
             {
@@ -665,7 +661,7 @@ public class Combo_box_js : MonoBehaviour
         }
         // This branch turns toward 180 on every frame the flag holds, and it does not clear
         // clicked3 itself. loadSubObject_HD does that once the turn has landed.
-        if (selectedItem == items[3] && globalvariables.clicked3 == flag)
+        if (selectedItem == items[3] && globalvariables.clicked3)
         {
             euler_hd = rotateDF_Cont.transform.localEulerAngles;
             target = 180f;
@@ -748,7 +744,7 @@ public class Combo_box_js : MonoBehaviour
             }
             loadSubObject_HD();
         }
-        if (selectedItem == items[2] && globalvariables.clicked2 == flag)
+        if (selectedItem == items[2] && globalvariables.clicked2)
         {
             euler_hd = rotateDF_Cont.transform.localEulerAngles;
             target = 0f;
@@ -856,10 +852,9 @@ public class Combo_box_js : MonoBehaviour
 
     public virtual IEnumerator loadSubObject_SF()
     {
-        bool flag = true;
         // This does nothing until the turn has reached exactly 0. At that point it fades each part
         // 0.02 per call and clears clicked2.
-        if (euler_hd.y == 0f && globalvariables.clicked2 == flag)
+        if (euler_hd.y == 0f && globalvariables.clicked2)
         {
             if (DF_subobj1.renderer.material.color.a > 0f)
             {
@@ -956,10 +951,9 @@ public class Combo_box_js : MonoBehaviour
 
     public virtual void loadSubObject_HD()
     {
-        bool flag = true;
         // This only acts after the turn has landed on exactly 180. It fades each part out 0.02 per
         // call, shows renderer23/24, hides renderer10/11, and then clears clicked3.
-        if (euler_hd.y == 180f && globalvariables.clicked3 == flag)
+        if (euler_hd.y == 180f && globalvariables.clicked3)
         {
             if (DF_subobj1.renderer.material.color.a > 0f)
             {

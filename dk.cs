@@ -24,7 +24,6 @@ public class dk : MonoBehaviour
     }
     public virtual void FixedUpdate ()
     {
-        var trueValue = true;
         if (Time.frameCount % 30 == 0) {
             System.GC.Collect();
         }
@@ -53,7 +52,7 @@ public class dk : MonoBehaviour
             if (Physics.Raycast(ray, out hit, 100, (int) layerMask4) && hit.collider.gameObject.tag == "fileModule_tag") {
                 globalvariables.touched_fileModule = true;
                 layerMask4 = -16777217;
-                if (globalvariables.touched_fileModule == trueValue) {
+                if (globalvariables.touched_fileModule) {
                     Application.LoadLevel("Gizmo");
                 }
             }

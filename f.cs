@@ -64,12 +64,11 @@ public class f : MonoBehaviour
 
 	public void OnGUI()
 	{
-		bool flag = true;
 		GUI.depth = guiDepth;
 		Rect rect = new Rect(0f, 250f, 500f, 70f);
 		// While any detail icon is active the header is drawn disabled, so the list cannot be
 		// opened or used.
-		if (globalvariables.touchedIcon_SF == flag || globalvariables.touchedIcon_HD == flag || globalvariables.touchedIcon_power == flag)
+		if (globalvariables.touchedIcon_SF || globalvariables.touchedIcon_HD || globalvariables.touchedIcon_power)
 		{
 			GUI.enabled = false;
 			GUI.RepeatButton(comboBox, selectedItem, button_style1);
@@ -126,8 +125,7 @@ public class f : MonoBehaviour
 
 	public void disableSF_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}
@@ -135,8 +133,7 @@ public class f : MonoBehaviour
 
 	public void disableHD_txt()
 	{
-		bool flag = true;
-		if (Guiscript.enabled == flag)
+		if (Guiscript.enabled)
 		{
 			Guiscript.enabled = false;
 		}

@@ -64,8 +64,7 @@ public class ny : MonoBehaviour
 	/// Once the flag is set, any later left click reloads the "splash" scene from this component.
 	/// </summary>
 	public virtual void Update (){ 
-		var  InOutFlag2 = true; 
-		if (Input.GetMouseButtonDown (0) && globalvariables.InOutFlag2 == InOutFlag2 && Time.frameCount != swapFrame) 
+		if (Input.GetMouseButtonDown (0) && globalvariables.InOutFlag2 && Time.frameCount != swapFrame) 
 			Application.LoadLevel ("splash"); 
 	} 
 	 

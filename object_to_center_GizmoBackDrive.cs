@@ -28,8 +28,7 @@ public class object_to_center_GizmoBackDrive : MonoBehaviour
     public virtual void Update()
     {
         bool load_BackDrive_Object_to_centre = globalvariables.load_BackDrive_Object_to_centre;
-        bool flag = true;
-        if (load_BackDrive_Object_to_centre == flag)
+        if (load_BackDrive_Object_to_centre)
         {
             // With argument order (target, current, deltaTime) the result keeps only deltaTime of
             // the current position, so at 60 fps it lands about 98% onto the target in one frame.

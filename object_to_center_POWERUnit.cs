@@ -28,8 +28,7 @@ public class object_to_center_POWERUnit : MonoBehaviour
     public virtual void Update()
     {
         bool load_POWERUNIT_Object_to_centre = globalvariables.load_POWERUNIT_Object_to_centre;
-        bool flag = true;
-        if (load_POWERUNIT_Object_to_centre == flag)
+        if (load_POWERUNIT_Object_to_centre)
         {
             // Same Lerp pattern as the other centring scripts; the small deltaTime weight keeps
             // almost nothing of the current position.

@@ -28,8 +28,7 @@ public class object_to_center_TWO : MonoBehaviour
     public virtual void Update()
     {
         bool load_TWO_Object_to_centre = globalvariables.load_TWO_Object_to_centre;
-        bool flag = true;
-        if (load_TWO_Object_to_centre == flag)
+        if (load_TWO_Object_to_centre)
         {
             // Same near-jump behaviour: only about deltaTime of the old position survives each
             // frame.

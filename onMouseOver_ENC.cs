@@ -45,8 +45,7 @@ public class onMouseOver_ENC : MonoBehaviour
     public virtual void OnMouseOver()
     {
         bool ENC_icon_facing = globalvariables.ENC_icon_facing;
-        bool flag = true;
-        if (ENC_icon_facing == flag)
+        if (ENC_icon_facing)
         {
             // Fixed screen position for the label while the ENC icon faces the viewer.
             windowRect5 = new Rect(475f, 30f, 300f, 25f);
@@ -54,8 +53,7 @@ public class onMouseOver_ENC : MonoBehaviour
         // Checked after the facing test, so a touched icon wins and hides the label even when
         // facing.
         bool touchedIcon_HD = globalvariables.touchedIcon_HD;
-        bool flag2 = true;
-        if (touchedIcon_HD == flag2)
+        if (touchedIcon_HD)
         {
             windowRect5 = new Rect(-200f, -200f, 300f, 60f);
         }

@@ -45,15 +45,13 @@ public class onMouseOver_POWER : MonoBehaviour
     {
         // Width 150 fits the shorter label; the label rect itself is 300 wide and may clip.
         bool POWER_icon_facing = globalvariables.POWER_icon_facing;
-        bool flag = true;
-        if (POWER_icon_facing == flag)
+        if (POWER_icon_facing)
         {
             windowRect5 = new Rect(550f, 30f, 150f, 25f);
         }
         // Runs after the facing check, so a touched icon always hides the label.
         bool touchedIcon_power = globalvariables.touchedIcon_power;
-        bool flag2 = true;
-        if (touchedIcon_power == flag2)
+        if (touchedIcon_power)
         {
             windowRect5 = new Rect(-200f, -200f, 150f, 60f);
         }

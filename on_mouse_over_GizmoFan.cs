@@ -34,8 +34,7 @@ public class on_mouse_over_GizmoFan : MonoBehaviour
     public virtual void OnMouseOver()
     {
         bool Fan_icon_facing = globalvariables.Fan_icon_facing;
-        bool flag = true;
-        if (Fan_icon_facing == flag)
+        if (Fan_icon_facing)
         {
             // Input.mousePosition has y measured up from the bottom while GUI rects measure down
             // from the top, so the offset is not mirrored; at mouse (400, 300) the window sits at
@@ -44,8 +43,7 @@ public class on_mouse_over_GizmoFan : MonoBehaviour
         }
         // Checked last, so a touched fan icon overrides the facing position and hides the label.
         bool touchedIcon_Fan = globalvariables.touchedIcon_Fan;
-        bool flag2 = true;
-        if (touchedIcon_Fan == flag2)
+        if (touchedIcon_Fan)
         {
             windowRect5 = new Rect(-200f, -200f, 100f, 60f);
         }

@@ -129,8 +129,7 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (popClicked_BackDrive == flag)
+		if (popClicked_BackDrive)
 		{
 			// This runs on every GUI event while the panel is open, so a new coroutine starts each
 			// time. It only animates when heightValue is exactly 75, which keeps repeats from
@@ -201,10 +200,9 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 	/// </summary>
 	public virtual void SF_buttonClicked()
 	{
-		bool flag = true;
 		if (isClicked && Input.GetMouseButton(0))
 		{
-			if (popClicked_BackDrive == flag)
+			if (popClicked_BackDrive)
 			{
 				popClicked_BackDrive = false;
 				popClicked_BackDrive_pushOut = true;
@@ -241,8 +239,7 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 	/// </summary>
 	public virtual void home_buttonClicked()
 	{
-		bool flag = true;
-		if (popClicked_BackDrive == flag)
+		if (popClicked_BackDrive)
 		{
 			popClicked_BackDrive = false;
 			popClicked_BackDrive_pushOut = true;
@@ -286,8 +283,7 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 
 	public virtual void disableSF_txt()
 	{
-		bool flag = true;
-		if (((Behaviour)Guiscript).enabled == flag)
+		if (((Behaviour)Guiscript).enabled)
 		{
 			((Behaviour)Guiscript).enabled = false;
 		}
@@ -295,8 +291,7 @@ public class scriptIcon_on_GizmoBackDrive : MonoBehaviour
 
 	public virtual void disableHD_txt()
 	{
-		bool flag = true;
-		if (((Behaviour)Guiscript).enabled == flag)
+		if (((Behaviour)Guiscript).enabled)
 		{
 			((Behaviour)Guiscript).enabled = false;
 		}

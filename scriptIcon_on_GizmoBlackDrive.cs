@@ -88,8 +88,7 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 
 	public void OnGUI()
 	{
-		bool checkPopClick_BlackDrive = true;
-		if(popClicked_BlackDrive == checkPopClick_BlackDrive){
+		if(popClicked_BlackDrive){
 			StartCoroutine(AnimateSliderBox_in());
 			// The area's top edge is heightValue pixels above the screen bottom, so the slide
 			// coroutines move the panel by changing heightValue.
@@ -158,8 +157,7 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 		// This runs only while the left mouse button is held, because GUI.RepeatButton reports
 		// true on every frame it is pressed.
 		if(isClicked && Input.GetMouseButton(0)) {
-			bool checkPopCc = true;
-			if(popClicked_BlackDrive == checkPopCc){
+			if(popClicked_BlackDrive){
 				popClicked_BlackDrive = false;
 				popClicked_BlackDrive_pushOut = true;
 			}
@@ -215,8 +213,7 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 	/// </summary>
 	public void home_buttonClicked()
 	{
-		bool checkPopCc = true;
-		if(popClicked_BlackDrive == checkPopCc){
+		if(popClicked_BlackDrive){
 			popClicked_BlackDrive = false;
 			popClicked_BlackDrive_pushOut = true;
 		}
@@ -263,12 +260,10 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 		if (Guiscript.enabled == false) Guiscript.enabled = true;
 	}
 	public void disableSF_txt() {
-		bool checkforGuiscript = true;
-		if (Guiscript.enabled == checkforGuiscript) Guiscript.enabled = false;
+		if (Guiscript.enabled) Guiscript.enabled = false;
 	}
 	public void disableHD_txt() {
-		bool checkforGuiscript = true;
-		if (Guiscript.enabled == checkforGuiscript) Guiscript.enabled = false;
+		if (Guiscript.enabled) Guiscript.enabled = false;
 	}
 
 	public void FixedUpdate() {
@@ -313,10 +308,9 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 				if (hit.collider.gameObject.tag == "blackDrive_tag") {
 
 					globalvariables.touchedIcon_GizmoBlackDrive = true;
-					bool check_popClicked_BlackDrive = true;
 					// The panel flag is cleared first so the check below starts the dissolve, and
 					// dissolve_SF sets the flag again when it ends.
-					if(popClicked_BlackDrive == check_popClicked_BlackDrive){
+					if(popClicked_BlackDrive){
 						popClicked_BlackDrive = false;
 					}
 
@@ -330,8 +324,7 @@ public class scriptIcon_on_GizmoBlackDrive : MonoBehaviour {
 					(GetComponent(typeof(scriptIcon_on_TopMotherB)) as MonoBehaviour).enabled = false;
 
 					globalvariables.GizmoBlackDrive_round_button_clicked = true;
-					bool check_touchedIcon = true;
-					if(globalvariables.touchedIcon_GizmoBlackDrive == check_touchedIcon && !popClicked_BlackDrive) {
+					if(globalvariables.touchedIcon_GizmoBlackDrive && !popClicked_BlackDrive) {
 						disableSF_txt();
 						StartCoroutine(dissolve_SF());
 					}

@@ -19,7 +19,6 @@ public class scriptIcon_on_Storage : MonoBehaviour
     public void Start() { globalvariables.touched_Std_tray = false; }
     public void Update() { }
     public void FixedUpdate() {
-        bool y = true;
         // frameCount counts rendered frames, so this can run several times, or not at all, in one
         // such frame.
         if (Time.frameCount % 30 == 0)
@@ -54,7 +53,7 @@ public class scriptIcon_on_Storage : MonoBehaviour
             {
                 globalvariables.touched_Std_tray = true;
                 layerMask = ~(1 << 25);
-                if (globalvariables.touched_Std_tray == y)
+                if (globalvariables.touched_Std_tray)
                     Application.LoadLevel("Standard_Drive");
             }
         }

@@ -86,8 +86,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	
 	
 	public virtual void  OnGUI (){
-		var expr_5A = true;
-		if(popClicked_TWO == expr_5A) 
+		if(popClicked_TWO) 
 		{
 			// OnGUI runs several times per frame, so this coroutine is started again and again. It
 			// animates only when heightValue is exactly 75, so extra starts during the slide do
@@ -161,10 +160,9 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	/// rotation reset, and icons at full scale.
 	/// </summary>
 	public virtual void  SF_buttonClicked (){
-		var expr_07 = true;
 		if((this.isClicked) && (Input.GetMouseButton(0)))
 		{
-			if(popClicked_TWO == expr_07)
+			if(popClicked_TWO)
 			{
 				popClicked_TWO = false;
 				// pushOut marks that the caption was open and is now being dismissed.
@@ -209,8 +207,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	/// the camera or rotation.
 	/// </summary>
 	public virtual void  home_buttonClicked (){
-		var expr_07 = true;
-		if(popClicked_TWO == expr_07)
+		if(popClicked_TWO)
 		{
 			popClicked_TWO = false;
 			popClicked_TWO_pushOut = true;
@@ -259,8 +256,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	}
 	
 	public virtual void  disableSF_txt (){
-		var expr_1A = true;
-		if(this.Guiscript.enabled == expr_1A)
+		if(this.Guiscript.enabled)
 		{
 			this.Guiscript.enabled = false;
 		}
@@ -268,8 +264,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	}
 	
 	public virtual void  disableHD_txt (){
-		var expr_1A = true;
-		if(this.Guiscript.enabled == expr_1A)
+		if(this.Guiscript.enabled)
 		{
 			this.Guiscript.enabled = false;
 		}
@@ -277,8 +272,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 	}
 	
 	public virtual void  FixedUpdate (){
-		var expr_04 = true;
-		if(rotation_on == expr_04)
+		if(rotation_on)
 		{
 		}
 		
@@ -339,7 +333,7 @@ public class scriptIcon_on_TWO : MonoBehaviour
 				this.GetComponent<ScriptIcon_on_TopFan>().enabled = false;
 				this.GetComponent<ScriptIcon_on_cacheFlashBackup>().enabled = false;
 				globalvariables.TWO_round_button_clicked = true;
-				if((globalvariables.touchedIcon_TWO == expr_04) && (!popClicked_TWO))
+				if((globalvariables.touchedIcon_TWO) && (!popClicked_TWO))
 				{
 					disableSF_txt();
 				}

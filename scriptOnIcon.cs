@@ -93,7 +93,6 @@ using System;
 public void DoMyWindow(int windowID) 
 	{
 			
-			bool visible = true;
 		
 			GUILayout.BeginArea(new Rect(5, 30, Screen.width-10, 145),"SF Controller",GUI.skin.window);
 			GUI.Label(new Rect(5, 20, Screen.width-10, 145),"Lorem Ipsum is simply dummy text of the printing and typesetting industry. Lorem Ipsum has been the industry's standard dummy text ever since the 1500s, when an unknown printer took a galley of type and scrambled it to make a type specimen book. Lorem Ipsum is simply dummy text of the printing and typesetting industry. Lorem Ipsum has been the industry's standard dummy text ever since the 1500s, when an unknown printer took a galley of type and scrambled it to make a type specimen book. ",cctextstyle);
@@ -105,7 +104,7 @@ public void DoMyWindow(int windowID)
 			if(GUI.RepeatButton(lopi, new GUIContent(popTxtBG_cross,"Click to close the text")))
 				{
 		
-					if (popClicked_SF == visible)
+					if (popClicked_SF)
 					popClicked_SF = false;
 			
 					// renderer10 and renderer11 are left on by dissolve_SF as well, so only the
@@ -162,8 +161,7 @@ public void DoMyWindow(int windowID)
 	public void disableSF_txt()
   		{
   		
- 			bool visible=true;
-     		if(Guiscript.enabled==visible)
+     		if(Guiscript.enabled)
 	 		Guiscript.enabled=false;
   		}
 		
@@ -172,8 +170,7 @@ public void DoMyWindow(int windowID)
 	public void disableHD_txt()
   		{
 		
-			bool visible=true;
-			if(Guiscript.enabled==visible)
+			if(Guiscript.enabled)
 	 		Guiscript.enabled=false;
   		}
 		
@@ -182,7 +179,6 @@ public void DoMyWindow(int windowID)
 	public void FixedUpdate()
 		{
  
-			bool visible=true;
 			
 						if (Time.frameCount%30 == 0)
 						GC.Collect();
@@ -271,7 +267,7 @@ public void DoMyWindow(int windowID)
 					
 					
 					
-					if (globalvariables.touchedIcon_SF == visible && popClicked_SF == false)
+					if (globalvariables.touchedIcon_SF && popClicked_SF == false)
 					{
 						disableSF_txt();
 	 					popClicked_SF = true;

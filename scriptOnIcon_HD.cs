@@ -111,7 +111,6 @@ public class scriptOnIcon_HD : MonoBehaviour {
 	public void DoMyWindow(int windowID) {
 			
 		
-				bool visible = true;
 				 
 			GUILayout.BeginArea(new Rect(5, 30, Screen.width-10, 145),"2.5 Hard Drive",GUI.skin.window);
 			GUI.Label(new Rect(5, 20, Screen.width-10, 145),"Lorem Ipsum is simply dummy text of the printing and typesetting industry. Lorem Ipsum has been the industry's standard dummy text ever since the 1500s, when an unknown printer took a galley of type and scrambled it to make a type specimen book. Lorem Ipsum is simply dummy text of the printing and typesetting industry. Lorem Ipsum has been the industry's standard dummy text ever since the 1500s, when an unknown printer took a galley of type and scrambled it to make a type specimen book. ",cctextstyle_HD);
@@ -124,7 +123,7 @@ public class scriptOnIcon_HD : MonoBehaviour {
 				{
 					
 						
-					if (popClicked_HD == visible)
+					if (popClicked_HD)
 					popClicked_HD = false;
 			
 					renderer1.enabled=true;
@@ -185,8 +184,7 @@ public class scriptOnIcon_HD : MonoBehaviour {
 	public void disableSF_txt()
   		{
   		
- 			bool visible=true;
-     		if(Guiscript.enabled==visible)
+     		if(Guiscript.enabled)
 	 		Guiscript.enabled=false;
   		}
 		
@@ -195,8 +193,7 @@ public class scriptOnIcon_HD : MonoBehaviour {
 	public void disableHD_txt()
   		{
 		
-			bool visible=true;
-			if(Guiscript.enabled==visible)
+			if(Guiscript.enabled)
 	 		Guiscript.enabled=false;
   		}
 		

@@ -25,7 +25,6 @@ public class tooltip : MonoBehaviour
     }
     public virtual void OnGUI()
     {
-        bool cursorChanged = true;
         Rect _roi_SF1 = new Rect(((float)(100)), ((float)(100)), ((float)(100)), ((float)(20)));
         // Empty label with a "Zoom In" tooltip. The rectangle is in GUI coordinates, with the
         // origin at the top-left.
@@ -40,7 +39,7 @@ public class tooltip : MonoBehaviour
         }
         // While the pointer is inside the rectangle, the system cursor is hidden and myCursor is
         // drawn instead.
-        if (tooltip.change_cursor == cursorChanged)
+        if (tooltip.change_cursor)
         {
             this.condition = false;
             Screen.showCursor = false;

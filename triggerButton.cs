@@ -8,8 +8,7 @@ public class triggerButton : MonoBehaviour
 	/// it until it is set again.
 	/// </summary>
 	public virtual void OnMouseDown (){ 
-		var  boxIn = true; 
-		if (globalvariables.boxIn == boxIn){ 
+		if (globalvariables.boxIn){ 
 			animation.Play ("one"); 
 			print ("one"); 
 			globalvariables.boxIn = false; 

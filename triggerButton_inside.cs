@@ -22,8 +22,7 @@ public class triggerButton_inside : MonoBehaviour
 	} 
 	 
 	public virtual void update (){ 
-		var  boxIn = true; 
-		if (Input.GetMouseButtonDown (0) && globalvariables.boxIn == boxIn){ 
+		if (Input.GetMouseButtonDown (0) && globalvariables.boxIn){ 
 			// This mirrors triggerButton. It restores the shared boxCol to 0.0017 by 0.0007 and
 			// collapses this object's own collider to zero.
 			var  extent = 0.0017f; 
