@@ -209,47 +209,47 @@ public class CameraZoom_Gizmo : MonoBehaviour
         // Integer division happens before boxing. For an 800-wide layout on a 1281 screen, this
         // gives 240, not 240.5.
         divide_cross_SF1 = num2 / 2;
-        windowRect1_HELP = new Rect((float)0, (float)0, (float)1024, (float)512);
-        windowRect1_Resource1 = new Rect((float)0, (float)0, (float)1024, (float)512);
-        windowRect1_contact = new Rect((float)0, (float)0, (float)1024, (float)512);
+        windowRect1_HELP = new Rect(0f, 0f, 1024f, 512f);
+        windowRect1_Resource1 = new Rect(0f, 0f, 1024f, 512f);
+        windowRect1_contact = new Rect(0f, 0f, 1024f, 512f);
         // Every hover button starts hidden at zero size off-window until the mouse first enters
         // its hotspot.
-        but1_x = (float)0;
-        but1_y = (float)0;
-        but1_posX = (float)-600;
-        but1_posY = (float)-600;
-        but2_x = (float)0;
-        but2_y = (float)0;
-        but2_posX = (float)-600;
-        but2_posY = (float)-600;
-        but3_x = (float)0;
-        but3_y = (float)0;
-        but3_posX = (float)-600;
-        but3_posY = (float)-600;
-        but4_x = (float)0;
-        but4_y = (float)0;
-        but4_posX = (float)-600;
-        but4_posY = (float)-600;
-        but5_x = (float)0;
-        but5_y = (float)0;
-        but5_posX = (float)-600;
-        but5_posY = (float)-600;
-        but6_x = (float)0;
-        but6_y = (float)0;
-        but6_posX = (float)-600;
-        but6_posY = (float)-600;
-        but7_x = (float)0;
-        but7_y = (float)0;
-        but7_posX = (float)-600;
-        but7_posY = (float)-600;
-        but8_x = (float)0;
-        but8_y = (float)0;
-        but8_posX = (float)-600;
-        but8_posY = (float)-600;
-        butContact_x = (float)0;
-        butContact_y = (float)0;
-        butContact_posX = (float)-600;
-        butContact_posY = (float)-600;
+        but1_x = 0f;
+        but1_y = 0f;
+        but1_posX = -600f;
+        but1_posY = -600f;
+        but2_x = 0f;
+        but2_y = 0f;
+        but2_posX = -600f;
+        but2_posY = -600f;
+        but3_x = 0f;
+        but3_y = 0f;
+        but3_posX = -600f;
+        but3_posY = -600f;
+        but4_x = 0f;
+        but4_y = 0f;
+        but4_posX = -600f;
+        but4_posY = -600f;
+        but5_x = 0f;
+        but5_y = 0f;
+        but5_posX = -600f;
+        but5_posY = -600f;
+        but6_x = 0f;
+        but6_y = 0f;
+        but6_posX = -600f;
+        but6_posY = -600f;
+        but7_x = 0f;
+        but7_y = 0f;
+        but7_posX = -600f;
+        but7_posY = -600f;
+        but8_x = 0f;
+        but8_y = 0f;
+        but8_posX = -600f;
+        but8_posY = -600f;
+        butContact_x = 0f;
+        butContact_y = 0f;
+        butContact_posX = -600f;
+        butContact_posY = -600f;
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var r7 = color13.a = x7;
         var color14 = GUI.backgroundColor = color13;
         // Only the width and height matter here. centerRectangle overwrites x and y.
-        var rect = new Rect((float)350, (float)250, (float)2048, (float)132);
+        var rect = new Rect(350f, 250f, 2048f, 132f);
         var rect2 = centerRectangle(rect);
         GUI.Window(1, rect2, DoMyWindow2, string.Empty);
         int num8 = 1;
@@ -355,11 +355,11 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x = (float)num;
         var r = color.a = x;
         var color2 = GUI.backgroundColor = color;
-        GUI.DrawTexture(new Rect((float)0, (float)15, (float)1024, (float)512), tex_help);
+        GUI.DrawTexture(new Rect(0f, 15f, 1024f, 512f), tex_help);
         var content = new GUIContent(close_help, "Close");
         // The close control is a RepeatButton, so it clears the flag on every pass while held.
         // Closing is idempotent, so holding it has no further effect.
-        var to = GUI.RepeatButton(new Rect((float)746, (float)115, (float)64, (float)64), content);
+        var to = GUI.RepeatButton(new Rect(746f, 115f, 64f, 64f), content);
         var flag = to;
         if (flag)
         {
@@ -386,9 +386,9 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x = (float)num;
         var r = color.a = x;
         var color2 = GUI.backgroundColor = color;
-        GUI.DrawTexture(new Rect((float)0, (float)15, (float)1024, (float)512), tex_Resource);
+        GUI.DrawTexture(new Rect(0f, 15f, 1024f, 512f), tex_Resource);
         var content = new GUIContent(close_Resource, "Close");
-        var to = GUI.RepeatButton(new Rect((float)746, (float)115, (float)64, (float)64), content);
+        var to = GUI.RepeatButton(new Rect(746f, 115f, 64f, 64f), content);
         var flag = to;
         if (flag)
         {
@@ -400,23 +400,23 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x2 = (float)num2;
         var r2 = color3.a = x2;
         var color4 = GUI.backgroundColor = color3;
-        var rect = new Rect((float)65, (float)223, (float)685, (float)25);
+        var rect = new Rect(65f, 223f, 685f, 25f);
         // The hotspot rects are in window-local coordinates and match positions on the
         // tex_Resource image. Moving the image means moving these rects too.
         var contains = rect.Contains(Event.current.mousePosition);
         if (contains)
         {
-            butURL_x = (float)685;
-            butURL_y = (float)25;
-            butURL_posX = (float)65;
-            butURL_posY = (float)223;
+            butURL_x = 685f;
+            butURL_y = 25f;
+            butURL_posX = 65f;
+            butURL_posY = 223f;
         }
         else
         {
-            butURL_x = (float)0;
-            butURL_y = (float)0;
-            butURL_posX = (float)-600;
-            butURL_posY = (float)-600;
+            butURL_x = 0f;
+            butURL_y = 0f;
+            butURL_posX = -600f;
+            butURL_posY = -600f;
         }
 
         var content2 = new GUIContent(string.Empty, string.Empty);
@@ -427,21 +427,21 @@ public class CameraZoom_Gizmo : MonoBehaviour
             Application.OpenURL("http://www.vendor.example/products/storage-systems/unified-storage.html");
         }
 
-        var rect2 = new Rect((float)500, (float)330, (float)175, (float)150);
+        var rect2 = new Rect(500f, 330f, 175f, 150f);
         var contains2 = rect2.Contains(Event.current.mousePosition);
         if (contains2)
         {
-            but1_x = (float)175;
-            but1_y = (float)150;
-            but1_posX = (float)500;
-            but1_posY = (float)330;
+            but1_x = 175f;
+            but1_y = 150f;
+            but1_posX = 500f;
+            but1_posY = 330f;
         }
         else
         {
-            but1_x = (float)0;
-            but1_y = (float)0;
-            but1_posX = (float)-600;
-            but1_posY = (float)-600;
+            but1_x = 0f;
+            but1_y = 0f;
+            but1_posX = -600f;
+            but1_posY = -600f;
         }
 
         var content3 = new GUIContent(string.Empty, string.Empty);
@@ -452,21 +452,21 @@ public class CameraZoom_Gizmo : MonoBehaviour
             Application.OpenURL("http://www.vendor.example/products/file-and-content/network-attached-storage/");
         }
 
-        var rect3 = new Rect((float)170, (float)300, (float)140, (float)165);
+        var rect3 = new Rect(170f, 300f, 140f, 165f);
         var contains3 = rect3.Contains(Event.current.mousePosition);
         if (contains3)
         {
-            but2_x = (float)140;
-            but2_y = (float)165;
-            but2_posX = (float)170;
-            but2_posY = (float)300;
+            but2_x = 140f;
+            but2_y = 165f;
+            but2_posX = 170f;
+            but2_posY = 300f;
         }
         else
         {
-            but2_x = (float)0;
-            but2_y = (float)0;
-            but2_posX = (float)-600;
-            but2_posY = (float)-600;
+            but2_x = 0f;
+            but2_y = 0f;
+            but2_posX = -600f;
+            but2_posY = -600f;
         }
 
         var content4 = new GUIContent(string.Empty, string.Empty);
@@ -509,12 +509,12 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x = (float)num;
         var r = color.a = x;
         var color2 = GUI.backgroundColor = color;
-        var r2 = new Rect((float)0, (float)10, (float)2048, (float)132);
+        var r2 = new Rect(0f, 10f, 2048f, 132f);
         GUI.Box(r2, icon_1);
         GUI.contentColor = Color.black;
-        var rect = new Rect((float)878, (float)17, (float)48, (float)48);
+        var rect = new Rect(878f, 17f, 48f, 48f);
         var content = new GUIContent(string.Empty, "Reset");
-        var flag = GUI.RepeatButton(new Rect((float)878, (float)17, (float)48, (float)48), content);
+        var flag = GUI.RepeatButton(new Rect(878f, 17f, 48f, 48f), content);
         var flag2 = flag;
         if (flag2)
         {
@@ -525,69 +525,69 @@ public class CameraZoom_Gizmo : MonoBehaviour
             var flag3 = globalvariables.touchedIcon_BackDrive;
             if (flag3)
             {
-                target.transform.position = new Vector3((float)0.2007719, (float)0.1914289, (float)4.441571);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)180, (float)0);
-                GetComponent<Camera>().fieldOfView = (float)8;
+                target.transform.position = new Vector3(0.2007719f, 0.1914289f, 4.441571f);
+                target.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
+                GetComponent<Camera>().fieldOfView = 8f;
             }
             else
             {
                 var topBoardTouched = globalvariables.touchedIcon_TopMB;
                 if (topBoardTouched)
                 {
-                    target.transform.position = new Vector3((float)0.2007719, (float)0.1914289, (float)4.441571);
-                    target.transform.rotation = Quaternion.Euler((float)0, (float)180, (float)0);
-                    GetComponent<Camera>().fieldOfView = (float)8;
+                    target.transform.position = new Vector3(0.2007719f, 0.1914289f, 4.441571f);
+                    target.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
+                    GetComponent<Camera>().fieldOfView = 8f;
                 }
                 else
                 {
-                    target.transform.position = new Vector3((float)0.2007719, (float)0.1914289, (float)4.441571);
+                    target.transform.position = new Vector3(0.2007719f, 0.1914289f, 4.441571f);
                     target.transform.rotation = startRot;
-                    GetComponent<Camera>().fieldOfView = (float)8;
+                    GetComponent<Camera>().fieldOfView = 8f;
                 }
             }
         }
 
-        var rect2 = new Rect((float)1000, (float)17, (float)48, (float)48);
+        var rect2 = new Rect(1000f, 17f, 48f, 48f);
         // Results are kept in fields, not acted on here, because FixedUpdate reads them. They
         // reflect whichever GUI event ran last before the physics step.
-        maile = GUI.RepeatButton(new Rect((float)1000, (float)17, (float)48, (float)48), new GUIContent(string.Empty, "Resources"));
-        var rect3 = new Rect((float)1058, (float)17, (float)48, (float)48);
-        help = GUI.RepeatButton(new Rect((float)1058, (float)17, (float)48, (float)48), new GUIContent(string.Empty, "Help"));
-        var rect4 = new Rect((float)1115, (float)17, (float)48, (float)48);
-        home = GUI.RepeatButton(new Rect((float)1115, (float)17, (float)48, (float)48), new GUIContent(string.Empty, "Home"));
-        var rect5 = new Rect((float)940, (float)17, (float)48, (float)48);
-        mail = GUI.RepeatButton(new Rect((float)940, (float)17, (float)48, (float)48), new GUIContent(string.Empty, "mail"));
+        maile = GUI.RepeatButton(new Rect(1000f, 17f, 48f, 48f), new GUIContent(string.Empty, "Resources"));
+        var rect3 = new Rect(1058f, 17f, 48f, 48f);
+        help = GUI.RepeatButton(new Rect(1058f, 17f, 48f, 48f), new GUIContent(string.Empty, "Help"));
+        var rect4 = new Rect(1115f, 17f, 48f, 48f);
+        home = GUI.RepeatButton(new Rect(1115f, 17f, 48f, 48f), new GUIContent(string.Empty, "Home"));
+        var rect5 = new Rect(940f, 17f, 48f, 48f);
+        mail = GUI.RepeatButton(new Rect(940f, 17f, 48f, 48f), new GUIContent(string.Empty, "mail"));
         // Hover labels are drawn after all buttons so they sit on top of the icons. Each label
         // starts at its own button's x and rises 10 px above the window's top edge.
         var flag4 = rect.Contains(Event.current.mousePosition);
         if (flag4)
         {
-            GUI.DrawTexture(new Rect((float)878, (float)(-10), (float)125, (float)53), tex7, ScaleMode.StretchToFill, true, (float)10);
+            GUI.DrawTexture(new Rect(878f, -10f, 125f, 53f), tex7, ScaleMode.StretchToFill, true, 10f);
         }
 
         var flag5 = rect2.Contains(Event.current.mousePosition);
         if (flag5)
         {
-            GUI.DrawTexture(new Rect((float)1000, (float)(-10), (float)125, (float)53), tex8, ScaleMode.StretchToFill, true, (float)10);
+            GUI.DrawTexture(new Rect(1000f, -10f, 125f, 53f), tex8, ScaleMode.StretchToFill, true, 10f);
         }
 
         var flag6 = rect3.Contains(Event.current.mousePosition);
         if (flag6)
         {
-            GUI.DrawTexture(new Rect((float)1058, (float)(-10), (float)125, (float)53), tex9, ScaleMode.StretchToFill, true, (float)10);
+            GUI.DrawTexture(new Rect(1058f, -10f, 125f, 53f), tex9, ScaleMode.StretchToFill, true, 10f);
         }
 
         var flag7 = rect4.Contains(Event.current.mousePosition);
         if (flag7)
         {
-            GUI.DrawTexture(new Rect((float)1115, (float)(-10), (float)125, (float)53), tex10, ScaleMode.StretchToFill, true, (float)10);
+            GUI.DrawTexture(new Rect(1115f, -10f, 125f, 53f), tex10, ScaleMode.StretchToFill, true, 10f);
         }
 
         var flag8 = rect5.Contains(Event.current.mousePosition);
         if (flag8)
         {
             // This label sits at -9 rather than -10, one pixel lower than the others.
-            GUI.DrawTexture(new Rect((float)940, (float)(-9), (float)125, (float)53), tex13, ScaleMode.StretchToFill, true, (float)10);
+            GUI.DrawTexture(new Rect(940f, -9f, 125f, 53f), tex13, ScaleMode.StretchToFill, true, 10f);
         }
 
         int num2 = 1;
@@ -605,9 +605,9 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x = (float)num;
         var r = color.a = x;
         var color2 = GUI.backgroundColor = color;
-        GUI.DrawTexture(new Rect((float)0, (float)15, (float)1024, (float)512), tex_contact);
+        GUI.DrawTexture(new Rect(0f, 15f, 1024f, 512f), tex_contact);
         var content = new GUIContent(close_contact, "Close");
-        var to = GUI.RepeatButton(new Rect((float)746, (float)115, (float)64, (float)64), content);
+        var to = GUI.RepeatButton(new Rect(746f, 115f, 64f, 64f), content);
         var flag = to;
         if (flag)
         {
@@ -619,23 +619,23 @@ public class CameraZoom_Gizmo : MonoBehaviour
         var x2 = (float)num2;
         var r2 = color3.a = x2;
         var color4 = GUI.backgroundColor = color3;
-        var rect2 = new Rect((float)280, (float)200, (float)465, (float)33);
+        var rect2 = new Rect(280f, 200f, 465f, 33f);
         // Same hover-only button technique as the resource links: outside the hotspot the button
         // is moved off-window and given zero size.
         var contains = rect2.Contains(Event.current.mousePosition);
         if (contains)
         {
-            butContact_x = (float)465;
-            butContact_y = (float)33;
-            butContact_posX = (float)280;
-            butContact_posY = (float)200;
+            butContact_x = 465f;
+            butContact_y = 33f;
+            butContact_posX = 280f;
+            butContact_posY = 200f;
         }
         else
         {
-            butContact_x = (float)0;
-            butContact_y = (float)0;
-            butContact_posX = (float)-600;
-            butContact_posY = (float)-600;
+            butContact_x = 0f;
+            butContact_y = 0f;
+            butContact_posX = -600f;
+            butContact_posY = -600f;
         }
 
         var content2 = new GUIContent(string.Empty, string.Empty);
@@ -658,8 +658,8 @@ public class CameraZoom_Gizmo : MonoBehaviour
         float num = (target.transform.position - Camera.main.transform.position).z;
         // num2 and num3 are the world x of the left and right viewport edges at that depth. They
         // bound horizontal panning, so the target can't be pushed past the visible edge.
-        float num2 = Camera.main.ViewportToWorldPoint(new Vector3((float)0, (float)0, num)).x;
-        float num3 = Camera.main.ViewportToWorldPoint(new Vector3((float)1, (float)0, num)).x;
+        float num2 = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0f, num)).x;
+        float num3 = Camera.main.ViewportToWorldPoint(new Vector3(1f, 0f, num)).x;
         var flag = home;
         if (flag)
         {
@@ -715,7 +715,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         if (flag25)
         {
             var intercepted = GetComponent<Camera>().fieldOfView;
-            if (!(intercepted >= (float)8))
+            if (!(intercepted >= 8f))
             {
                 GetComponent<Camera>().fieldOfView = GetComponent<Camera>().fieldOfView + 0.1f;
             }
@@ -725,7 +725,7 @@ public class CameraZoom_Gizmo : MonoBehaviour
         if (flag26)
         {
             var intercepted2 = GetComponent<Camera>().fieldOfView;
-            if (!(intercepted2 <= (float)1))
+            if (!(intercepted2 <= 1f))
             {
                 GetComponent<Camera>().fieldOfView = GetComponent<Camera>().fieldOfView - 0.1f;
             }

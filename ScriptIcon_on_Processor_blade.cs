@@ -65,7 +65,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 		// Integer division centres a 640 px width. For example, a 1920 px screen gives (1920 -
 		// 640) / 2 = 640.
 		divide_cross_SF = x/2;
-		windowRect1_processor = new Rect ((System.Convert.ToSingle(divide_cross_SF)), ((float)MyBoxDownFinal_SF),((float)Screen.width),((float)180)); 
+		windowRect1_processor = new Rect ((System.Convert.ToSingle(divide_cross_SF)), ((float)MyBoxDownFinal_SF),((float)Screen.width),(180f)); 
 		cctextstyle_header = new GUIStyle();
 		Font y = (Font) Resources.Load("tahoma", typeof(Font));
 		cctextstyle_header.font = y;
@@ -91,7 +91,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 			StartCoroutine(AnimateSliderBox_in());		
 			// The area's top is Screen.height - heightValue, so heightValue is how many pixels of
 			// the 115 px panel show above the screen bottom.
-			GUILayout.BeginArea(new Rect((float)(5),(float)(Screen.height - heightValue),(float)(Screen.width - 10),(float)(115)),string.Empty,GUI.skin.window);
+			GUILayout.BeginArea(new Rect(5f,(float)(Screen.height - heightValue),(float)(Screen.width - 10),115f),string.Empty,GUI.skin.window);
 			
 			GUI.Label (new Rect ((System.Single)(35),(System.Single)(-1),(System.Single)(Screen.width - 10),(System.Single)(115)),"Processor Blades",cctextstyle_header);
 			GUI.Label (new Rect ((System.Single)(35),(System.Single)(21),(System.Single)(Screen.width - 10),(System.Single)(115)),"- Dual processor blades with 8 core Xeon  processors on each blade.",cctextstyle);
@@ -117,7 +117,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 			Color shownColor = GUI.backgroundColor;
 			shownColor.a = 1;
 			GUI.backgroundColor = shownColor;
-			if(GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox))
+			if(GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox))
 			{	
 				StartCoroutine(AnimateSliderBox_out());
 				// A panel expanded by AnimateSliderBox_in_new rests at 150, not 145, so it needs
@@ -128,21 +128,21 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 				// the other to 45x50 decides which of the two can be clicked.
 				butWidth = 0;
 				butHeight = 0 ;
-				GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox);
+				GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox);
 				butWidth1 = 45;
 				butHeight1 = 50 ;
-				GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox);
+				GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox);
 			}
-			if(GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox))
+			if(GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox))
 			{
 				StartCoroutine(AnimateSliderBox_in_new());
 				
 				butWidth = 45;
 				butHeight = 50 ;
-				GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox);
+				GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth),(float)(butHeight)),butforCCtextBox,butStyleforCCtextBox);
 				butWidth1 = 0;
 				butHeight1 = 0 ;
-				GUI.RepeatButton(new Rect((float)(Screen.width - 50),(float)(-5),(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox);
+				GUI.RepeatButton(new Rect((float)(Screen.width - 50),-5f,(float)(butWidth1),(float)(butHeight1)),butforCCtextBox,butStyleforCCtextBox);
 			}
 			GUILayout.EndArea();
 			
@@ -185,9 +185,9 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 			isClicked = false;
 			// The field of view and module rotation are reset only here. home_buttonClicked leaves
 			// them as they are.
-			this.camera.fieldOfView = (float)(8);
+			this.camera.fieldOfView = 8f;
 			
-			gameObject_Blk_Module.transform.rotation = Quaternion.Euler((float)(0),(float)(180),(float)(0));
+			gameObject_Blk_Module.transform.rotation = Quaternion.Euler(0f,180f,0f);
 			
 			TopFanBoard_icon.transform.localScale = new Vector3(0.013f, 0.013f, 0.013f);
 			TopFan_icon.transform.localScale = new Vector3(0.013f, 0.013f, 0.013f);
@@ -277,7 +277,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 			
 			// layerMask_processor is kept as a boxed object. The (int) cast only works while it
 			// holds an int, as every assignment here does.
-			if (Physics.Raycast (ray, out hit_processor, (float)(100),(int)(layerMask_processor))) 
+			if (Physics.Raycast (ray, out hit_processor, 100f,(int)(layerMask_processor))) 
 			{
 				if ( hit_processor.collider.gameObject.tag == "processor_tag")
 				{
@@ -316,7 +316,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 		TopFanBoard_icon.transform.localScale = Vector3.zero;
 		TopFan_icon.transform.localScale = Vector3.zero;
 		cacheFlash_icon.transform.localScale = Vector3.zero;
-		yield return new WaitForSeconds ((float)(2));
+		yield return new WaitForSeconds (2f);
 		globalvariables.hideOtherObject_processorBlade = true;
 		dissolve_object_blkModule.enabled = true;
 		enable_object_blkModule.enabled = false;

@@ -432,21 +432,21 @@ public class ScriptIcon_on_SSD_ENC : MonoBehaviour
 	{
 		this.SSD_ENC_icon.enabled = false;
 		this.SSD_PS_icon.enabled = false;
-		float a = (float)0;
+		float a = 0f;
 		Vector3 localScale;
 		Vector3 expr_2C = localScale = this.SSD_PS_icon.transform.localScale;
 		float num;
 		expr_2C.x = num = a;
 		Vector3 vector;
 		this.SSD_PS_icon.transform.localScale = vector = expr_2C;
-		float y = (float)0;
+		float y = 0f;
 		Vector3 localScale2;
 		Vector3 expr_51 = localScale2 = this.SSD_PS_icon.transform.localScale;
 		float num2;
 		expr_51.y = num2 = y;
 		Vector3 vector2;
 		this.SSD_PS_icon.transform.localScale = vector2 = expr_51;
-		float z = (float)0;
+		float z = 0f;
 		Vector3 localScale3;
 		Vector3 expr_76 = localScale3 = this.SSD_PS_icon.transform.localScale;
 		float y2;

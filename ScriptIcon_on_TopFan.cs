@@ -149,7 +149,7 @@ public class ScriptIcon_on_TopFan : MonoBehaviour {
 
                 // The top edge is Screen.height - heightValue, so a larger heightValue shows more
                 // of the panel.
-                GUILayout.BeginArea(new Rect((float)5, (float)(Screen.height - heightValue), (float)Screen.width - 10, (float)115), string.Empty, GUI.skin.window);
+                GUILayout.BeginArea(new Rect(5f, (float)(Screen.height - heightValue), (float)Screen.width - 10, 115f), string.Empty, GUI.skin.window);
                 
                     GUI.Label(new Rect(35, -1, Screen.width - 10, 115), "Fan", cctextstyle_header);
                     GUI.Label(new Rect(35, 22, Screen.width - 10, 115), "2 for each blade.", cctextstyle);

@@ -111,7 +111,7 @@ public class ScriptOnIcons_Power_for_windows_backup : MonoBehaviour
         int num2 = Screen.width;
         int y = num2 - num;
         divide_cross_SF = y / 2;
-        windowRect1 = new Rect(Convert.ToSingle(divide_cross_SF), (float)MyBoxDownFinal_SF, (float)Screen.width, (float)180);
+        windowRect1 = new Rect(Convert.ToSingle(divide_cross_SF), (float)MyBoxDownFinal_SF, (float)Screen.width, 180f);
     }
 
     public virtual void OnGUI()

@@ -51,11 +51,11 @@ public class SliderMenu_splash : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        Rect rect = new Rect(MyBoxLeft, (float)10, (float)170, (float)250);
-        Rect rect2 = new Rect(MyBoxLeft2 - 3, (float)6, (float)40, (float)100);
-        Rect rect3 = new Rect(MyBoxLeft - 1, (float)12, (float)140, (float)25);
-        Rect rect4 = new Rect(MyBoxLeft + 10, (float)75, (float)120, (float)35);
-        Rect rect5 = new Rect(MyBoxLeft + 10, (float)140, (float)120, (float)35);
+        Rect rect = new Rect(MyBoxLeft, 10f, 170f, 250f);
+        Rect rect2 = new Rect(MyBoxLeft2 - 3, 6f, 40f, 100f);
+        Rect rect3 = new Rect(MyBoxLeft - 1, 12f, 140f, 25f);
+        Rect rect4 = new Rect(MyBoxLeft + 10, 75f, 120f, 35f);
+        Rect rect5 = new Rect(MyBoxLeft + 10, 140f, 120f, 35f);
         int num = 0;
         var backgroundColor = GUI.backgroundColor;
         int num2;

@@ -82,13 +82,13 @@ public class SliderMenu_splash_old : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        Rect rect = new Rect(MyBoxLeft, (float)10, (float)170, (float)460);
+        Rect rect = new Rect(MyBoxLeft, 10f, 170f, 460f);
         Rect rect2;
-        var rect3 = rect2 = new Rect(MyBoxLeft2, (float)10, (float)40, (float)100);
+        var rect3 = rect2 = new Rect(MyBoxLeft2, 10f, 40f, 100f);
         object obj = tBoxRect1 = rect2;
-        Rect rect4 = new Rect((float)40, (float)15, (float)150, (float)40);
-        Rect rect5 = new Rect((float)40, (float)75, (float)120, (float)35);
-        Rect rect6 = new Rect((float)40, (float)140, (float)120, (float)35);
+        Rect rect4 = new Rect(40f, 15f, 150f, 40f);
+        Rect rect5 = new Rect(40f, 75f, 120f, 35f);
+        Rect rect6 = new Rect(40f, 140f, 120f, 35f);
         Rect rect7 = (Rect)tBoxRect1;
         if (GUI.Button(rect7, content_menu, menu_button))
         {
@@ -109,7 +109,7 @@ public class SliderMenu_splash_old : MonoBehaviour
             }
         }
 
-        if (GUI.Button(new Rect(750, (float)15, (float)70, (float)50), content_button, home_button))
+        if (GUI.Button(new Rect(750, 15f, 70f, 50f), content_button, home_button))
         {
         }
 

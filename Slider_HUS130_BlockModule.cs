@@ -41,15 +41,15 @@ public class Slider_HUS130_BlockModule : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        Rect rect = new Rect(MyBoxLeft, 20f, (float)200, (float)720);
+        Rect rect = new Rect(MyBoxLeft, 20f, 200f, 720f);
         Rect rect2;
-        var rect3 = rect2 = new Rect(MyBoxLeft2, 20f, (float)100, (float)50);
+        var rect3 = rect2 = new Rect(MyBoxLeft2, 20f, 100f, 50f);
         object obj = tBoxRect1 = rect2;
-        Rect rect4 = new Rect(MyBoxLeft + 35, 25f, (float)140, 50f);
-        Rect rect5 = new Rect(MyBoxLeft + 35, 85f, (float)140, 50f);
-        Rect rect6 = new Rect(MyBoxLeft + 55, 140f, (float)120, 30f);
-        Rect rect7 = new Rect(MyBoxLeft + 35, 180f, (float)140, 50f);
-        Rect rect8 = new Rect(MyBoxLeft + 55, 235f, (float)120, 30f);
+        Rect rect4 = new Rect(MyBoxLeft + 35, 25f, 140f, 50f);
+        Rect rect5 = new Rect(MyBoxLeft + 35, 85f, 140f, 50f);
+        Rect rect6 = new Rect(MyBoxLeft + 55, 140f, 120f, 30f);
+        Rect rect7 = new Rect(MyBoxLeft + 35, 180f, 140f, 50f);
+        Rect rect8 = new Rect(MyBoxLeft + 55, 235f, 120f, 30f);
         GUI.Box(rect, icon);
         if (GUI.Button(rect4, "Home"))
         {
@@ -146,7 +146,7 @@ public class Slider_HUS130_BlockModule : MonoBehaviour
         {
             if (MyBoxLeft == 20f || MyBoxLeft2 == 220f)
             {
-                while (MyBoxLeft > -200f || (float)MyBoxLeft2 > (float)0)
+                while (MyBoxLeft > -200f || (float)MyBoxLeft2 > 0f)
                 {
                     MyBoxLeft -= 5f;
                     MyBoxLeft2 = (int)(MyBoxLeft2 - 5f);

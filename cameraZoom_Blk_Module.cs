@@ -119,9 +119,9 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         // Integer division happens before boxing, so this holds an int. With a screen width of
         // 1024, (1024 - 800) / 2 gives 112.
         divide_cross_SF1 = Width_boxsF / 2;
-        this.windowRect1_HELP = new Rect((float)0, (float)0, (float)1024, (float)512);
-        this.windowRect1_Resource1 = new Rect((float)0, (float)0, (float)1024, (float)512);
-        this.windowRect1_contact = new Rect((float)0, (float)0, (float)1024, (float)512);
+        this.windowRect1_HELP = new Rect(0f, 0f, 1024f, 512f);
+        this.windowRect1_Resource1 = new Rect(0f, 0f, 1024f, 512f);
+        this.windowRect1_contact = new Rect(0f, 0f, 1024f, 512f);
         but1_x = 0;
         but1_y = 0;
         but1_posX = -600;
@@ -213,7 +213,7 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         c_42.a = 0;
         GUI.backgroundColor = c_42;
         // Only the width of 2048 matters here, since centerRectangle replaces x and y.
-        var rect = new Rect((float)350, (float)250, (float)2048, (float)500);
+        var rect = new Rect(350f, 250f, 2048f, 500f);
         var newRect = centerRectangle(rect);
         GUI.Window(1, newRect, this.DoMyWindow2, string.Empty);
         Color c_49 = GUI.backgroundColor;
@@ -255,51 +255,51 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         // Hotspot pattern: the clickable button only gets its real size while the mouse is over
         // its area. Otherwise it shrinks to 0x0 at -600,-600. The stored size therefore lags one
         // GUI event behind the cursor.
-        if (new Rect((float)(65), (float)(223), (float)(685), (float)(25)).Contains(Event.current.mousePosition))
+        if (new Rect(65f, 223f, 685f, 25f).Contains(Event.current.mousePosition))
         {
-            butURL_x = (float)(685);
-            butURL_y = (float)(25);
-            butURL_posX = (float)(65);
-            butURL_posY = (float)(223);
+            butURL_x = 685f;
+            butURL_y = 25f;
+            butURL_posX = 65f;
+            butURL_posY = 223f;
         }
         else
         {
-            butURL_x = (float)(0);
-            butURL_y = (float)(0);
-            butURL_posX = (float)(-600);
-            butURL_posY = (float)(-600);
+            butURL_x = 0f;
+            butURL_y = 0f;
+            butURL_posX = -600f;
+            butURL_posY = -600f;
         }
         if (GUI.Button(new Rect(butURL_posX, butURL_posY, (float)(butURL_x), (float)(butURL_y)), new GUIContent(string.Empty, string.Empty)))
             Application.OpenURL("http://www.vendor.example/products/storage-systems/unified-storage.html");
-        if (new Rect((float)(500), (float)(330), (float)(175), (float)(150)).Contains(Event.current.mousePosition))
+        if (new Rect(500f, 330f, 175f, 150f).Contains(Event.current.mousePosition))
         {
-            but1_x = (float)(175);
-            but1_y = (float)(150);
-            but1_posX = (float)(500);
-            but1_posY = (float)(330);
+            but1_x = 175f;
+            but1_y = 150f;
+            but1_posX = 500f;
+            but1_posY = 330f;
         }
         else
         {
-            but1_x = (float)(0);
-            but1_y = (float)(0);
-            but1_posX = (float)(-600);
-            but1_posY = (float)(-600);
+            but1_x = 0f;
+            but1_y = 0f;
+            but1_posX = -600f;
+            but1_posY = -600f;
         }
         if (GUI.Button(new Rect(but1_posX, but1_posY, (float)(but1_x), (float)(but1_y)), new GUIContent(string.Empty, string.Empty)))
             Application.OpenURL("http://www.vendor.example/products/file-and-content/network-attached-storage/");
-        if (new Rect((float)(170), (float)(300), (float)(140), (float)(165)).Contains(Event.current.mousePosition))
+        if (new Rect(170f, 300f, 140f, 165f).Contains(Event.current.mousePosition))
         {
-            but2_x = (float)(140);
-            but2_y = (float)(165);
-            but2_posX = (float)(170);
-            but2_posY = (float)(300);
+            but2_x = 140f;
+            but2_y = 165f;
+            but2_posX = 170f;
+            but2_posY = 300f;
         }
         else
         {
-            but2_x = (float)(0);
-            but2_y = (float)(0);
-            but2_posX = (float)(-600);
-            but2_posY = (float)(-600);
+            but2_x = 0f;
+            but2_y = 0f;
+            but2_posX = -600f;
+            but2_posY = -600f;
         }
         if (GUI.Button(new Rect(but2_posX, but2_posY, (float)(but2_x), (float)(but2_y)), new GUIContent(string.Empty, string.Empty)))
             Application.OpenURL("http://www.vendor.example/products/storage-systems/unified-storage.html");
@@ -341,44 +341,44 @@ public class cameraZoom_Blk_Module : MonoBehaviour
             globalvariables.Re_Set = true;
             if (globalvariables.touchedIcon_ONE == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else if (globalvariables.touchedIcon_FOUR == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else if (globalvariables.touchedIcon_THREE == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else if (globalvariables.touchedIcon_TWO == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else if (globalvariables.touchedIcon_POWERUNIT == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else if (globalvariables.touchedIcon_BelowPS == bool1)
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)0, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
             else
             {
-                target.transform.position = new Vector3(3.273447F, (float)-2.69F, (float)-20.04997F);
-                target.transform.rotation = Quaternion.Euler((float)0, (float)180, (float)0);
+                target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
+                target.transform.rotation = Quaternion.Euler(0f, 180f, 0f);
                 this.camera.fieldOfView = 6F;
             }
         }
@@ -395,15 +395,15 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         // Tooltip images are drawn above the buttons at a negative y, so they can extend above the
         // window's top edge.
         if (resetRect.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect((float)(878), (float)(-10), (float)(125), (float)(53)), this.tex7, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(878f, -10f, 125f, 53f), this.tex7, ScaleMode.StretchToFill, bool1, 10);
         if (rect_7.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect((float)(1000), (float)(-10), (float)(125), (float)(53)), this.tex8, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1000f, -10f, 125f, 53f), this.tex8, ScaleMode.StretchToFill, bool1, 10);
         if (rect_14.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect((float)(1058), (float)(-10), (float)(125), (float)(53)), this.tex9, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1058f, -10f, 125f, 53f), this.tex9, ScaleMode.StretchToFill, bool1, 10);
         if (rect_22.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect((float)(1115), (float)(-10), (float)(125), (float)(53)), this.tex10, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1115f, -10f, 125f, 53f), this.tex10, ScaleMode.StretchToFill, bool1, 10);
         if (rect_30.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect((float)(940), (float)(-9), (float)(125), (float)(53)), this.tex13, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(940f, -9f, 125f, 53f), this.tex13, ScaleMode.StretchToFill, bool1, 10);
         Color c_35 = GUI.backgroundColor;
         c_35.a = 1;
         GUI.backgroundColor = c_35;
@@ -418,26 +418,26 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         Color c = GUI.backgroundColor;
         c.a = 0;
         GUI.backgroundColor = c;
-        Rect rect = new Rect((float)(170), (float)(288), (float)(290), (float)(15));
+        Rect rect = new Rect(170f, 288f, 290f, 15f);
         GUI.DrawTexture(new Rect(0, 15, 1024, 512), tex_contact);
         if (GUI.RepeatButton(new Rect(746, 115, 64, 64), new GUIContent(close_contact, "Close")))
             globalvariables.contact_but_clicked = false;
         Color c_7 = GUI.backgroundColor;
         c_7.a = 1;
         GUI.backgroundColor = c_7;
-        if (new Rect((float)(280), (float)(200), (float)(465), (float)(33)).Contains(Event.current.mousePosition))
+        if (new Rect(280f, 200f, 465f, 33f).Contains(Event.current.mousePosition))
         {
-            butContact_x = (float)(465);
-            butContact_y = (float)(33);
-            butContact_posX = (float)(280);
-            butContact_posY = (float)(200);
+            butContact_x = 465f;
+            butContact_y = 33f;
+            butContact_posX = 280f;
+            butContact_posY = 200f;
         }
         else
         {
-            butContact_x = (float)(0);
-            butContact_y = (float)(0);
-            butContact_posX = (float)(-600);
-            butContact_posY = (float)(-600);
+            butContact_x = 0f;
+            butContact_y = 0f;
+            butContact_posX = -600f;
+            butContact_posY = -600f;
         }
         if (GUI.Button(new Rect(butContact_posX, butContact_posY, (float)(butContact_x), (float)(butContact_y)), new GUIContent(string.Empty, string.Empty)))
             Application.OpenURL("http://www.vendor.example/corporate/contacts/index.html");
@@ -450,17 +450,17 @@ public class cameraZoom_Blk_Module : MonoBehaviour
     public virtual void  FixedUpdate()
     {
         float dis = (target.transform.position - Camera.main.transform.position).z;
-        float leftBorder = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), 0, (float)(dis))).x;
-        float rightBorder = Camera.main.ViewportToWorldPoint(new Vector3((float)(1), 0, (float)(dis))).x;
+        float leftBorder = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0, (float)(dis))).x;
+        float rightBorder = Camera.main.ViewportToWorldPoint(new Vector3(1f, 0, (float)(dis))).x;
         float dis_0 = (target.transform.position - Camera.main.transform.position).z;
-        float downBorder = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), 0, (float)(dis_0))).y;
+        float downBorder = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0, (float)(dis_0))).y;
         // topBorder uses viewport y = 0, which is the same as downBorder.
-        float topBorder = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), 0, (float)(dis_0))).y;
+        float topBorder = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0, (float)(dis_0))).y;
         float dis_0_7 = (target.transform.position - Camera.main.transform.position).z;
-        float leftBorder_0 = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), 0, (float)(dis_0_7))).x;
-        float rightBorder_0 = Camera.main.ViewportToWorldPoint(new Vector3((float)(1), 0, (float)(dis_0_7))).x;
-        float forBothUpDown_top = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), (float)(1), (float)(dis_0_7))).y;
-        float forBothUpDown_Bottom = Camera.main.ViewportToWorldPoint(new Vector3((float)(0), 0, (float)(dis_0_7))).y;
+        float leftBorder_0 = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0, (float)(dis_0_7))).x;
+        float rightBorder_0 = Camera.main.ViewportToWorldPoint(new Vector3(1f, 0, (float)(dis_0_7))).x;
+        float forBothUpDown_top = Camera.main.ViewportToWorldPoint(new Vector3(0f, 1f, (float)(dis_0_7))).y;
+        float forBothUpDown_Bottom = Camera.main.ViewportToWorldPoint(new Vector3(0f, 0, (float)(dis_0_7))).y;
         // LoadLevel switches scenes once the frame ends, so the component calls and flag resets
         // below still run first. If any of those components is missing, the cast gives null and
         // the call throws.

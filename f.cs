@@ -182,7 +182,7 @@ public class f : MonoBehaviour
 		items = new string[3];
 		// Screen.width and Screen.height as x and y put the box at the screen's far corner unless
 		// the Inspector overrides it.
-		comboBox = new Rect(Screen.width, Screen.height, (float)200, (float)30);
+		comboBox = new Rect(Screen.width, Screen.height, 200f, 30f);
 		rotationSpeed = 40f;
 		MyBoxDownFinal = 1020f;
 		MyBoxDownFinal_HD = 1020f;

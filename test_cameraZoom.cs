@@ -50,7 +50,7 @@ public class test_cameraZoom : MonoBehaviour
         int _cross_SF1 = _display_width_SF1 - _target_width_SF1;
         this.divide_cross_SF1 = (object)((int)_cross_SF1 / 2);
         // The window spans the full display width and starts 70 px above the bottom edge.
-        this.windowRect2 = new Rect(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(this.divide_cross_SF1), (float)(Screen.height - 70), (float)_display_width_SF1, (float)100);
+        this.windowRect2 = new Rect(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(this.divide_cross_SF1), (float)(Screen.height - 70), (float)_display_width_SF1, 100f);
     }
     public virtual void OnGUI()
     {
