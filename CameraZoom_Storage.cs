@@ -169,7 +169,6 @@ public class CameraZoom_Storage : MonoBehaviour
     // OnGUI is called for rendering and handling GUI events.
     public virtual void OnGUI()
     {        
-        bool ayo = true;
         // The hint shows until waitForTENseconds clears toggleIMG after 20 seconds, or until the
         // close button is pressed.
         if(toggleIMG)
@@ -255,7 +254,7 @@ public class CameraZoom_Storage : MonoBehaviour
         // 512 = 156 on a 768-high screen). When closed, y = Screen.height + 500 - height, which is
         // Screen.height - 12 for the 512-high panel. That parks it at the bottom edge, where only
         // its top 12 px fall on screen and the texture drawn at y 15 stays off screen.
-        if (globalvariables.Resource_BlkModule_but_clicked == ayo)
+        if (globalvariables.Resource_BlkModule_but_clicked)
             windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, (Screen.height - 100) - windowRect1_Resource1.height, (Screen.height - 100) - windowRect1_Resource1.height);
         else
             windowRect1_Resource1.y = Mathf.Clamp(windowRect1_Resource1.y, Screen.height + 500 - windowRect1_Resource1.height, Screen.height + 500 - windowRect1_Resource1.height);
@@ -278,7 +277,7 @@ public class CameraZoom_Storage : MonoBehaviour
         windowRect1_HELP.x = Mathf.Clamp(windowRect1_HELP.x, (Screen.width - 800) / 2, (Screen.width - 800) / 2);
 
         // Same open and closed placement as the resource panel, driven by the help flag.
-        if (globalvariables.Help_BlkModule_but_clicked == ayo)			
+        if (globalvariables.Help_BlkModule_but_clicked)			
             windowRect1_HELP.y = Mathf.Clamp(windowRect1_HELP.y, (Screen.height - 100) - windowRect1_HELP.height, (Screen.height - 100) - windowRect1_HELP.height);
         else
             windowRect1_HELP.y = Mathf.Clamp(windowRect1_HELP.y, Screen.height + 500 - windowRect1_HELP.height, Screen.height + 500 - windowRect1_HELP.height);
@@ -301,7 +300,7 @@ public class CameraZoom_Storage : MonoBehaviour
         windowRect1_contact.x = Mathf.Clamp(windowRect1_contact.x, (Screen.width - 800) / 2, (Screen.width - 800) / 2);
 
         // Same open and closed placement, driven by the contact flag.
-        if (globalvariables.contact_but_clicked == ayo)			
+        if (globalvariables.contact_but_clicked)			
             windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, (Screen.height - 100) - windowRect1_contact.height, (Screen.height - 100) - windowRect1_contact.height);
         else
             windowRect1_contact.y = Mathf.Clamp(windowRect1_contact.y, Screen.height + 500 - windowRect1_contact.height, Screen.height + 500 - windowRect1_contact.height);

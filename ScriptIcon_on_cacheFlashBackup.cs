@@ -139,8 +139,7 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
     public virtual void OnGUI()
     {
         var obj = popClicked_cacheFlash;
-        bool obj2 = true;
-        if (obj != obj2)
+        if (!obj)
         {
             return;
         }
@@ -218,10 +217,9 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
     public virtual void SF_buttonClicked()
     {
         var obj = popClicked_cacheFlash;
-        bool obj2 = true;
         if (isClicked && Input.GetMouseButton(0))
         {
-            if (obj == obj2)
+            if (obj)
             {
                 popClicked_cacheFlash = false;
                 popClicked_cacheFlash_pushOut = true;
@@ -344,8 +342,7 @@ public class ScriptIcon_on_cacheFlashBackup : MonoBehaviour
     public virtual void home_buttonClicked()
     {
         var obj = popClicked_cacheFlash;
-        bool obj2 = true;
-        if (obj == obj2)
+        if (obj)
         {
             popClicked_cacheFlash = false;
             popClicked_cacheFlash_pushOut = true;

@@ -166,7 +166,6 @@ public class cameraZoom_Blk_Module : MonoBehaviour
     /// </summary>
     public virtual void  OnGUI()
     {
-        bool bool1 = true;
         Color c = GUI.backgroundColor;
         c.a = 0;
         GUI.backgroundColor = c;
@@ -176,7 +175,7 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         this.windowRect1_Resource1.x = Mathf.Clamp(this.windowRect1_Resource1.x, (float)((Screen.width - 800) / 2), (float)((Screen.width - 800) / 2));
         // The open flag picks the y pin. When open, the panel's bottom edge sits 100 px above the
         // screen bottom. When closed, it is pushed 500 px further down, mostly off-screen.
-        if (globalvariables.Resource_BlkModule_but_clicked == bool1)
+        if (globalvariables.Resource_BlkModule_but_clicked)
             this.windowRect1_Resource1.y = Mathf.Clamp(this.windowRect1_Resource1.y, (float)((Screen.height - 100) - windowRect1_Resource1.height), (float)((Screen.height - 100) - windowRect1_Resource1.height));
         else
             this.windowRect1_Resource1.y = Mathf.Clamp(this.windowRect1_Resource1.y, (float)(Screen.height + 500 - windowRect1_Resource1.height), (float)(Screen.height + 500 - windowRect1_Resource1.height));
@@ -190,7 +189,7 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         // state per ID.
         this.windowRect1_HELP = GUI.Window(32, windowRect1_HELP, this.DoMyWindow_HELP, string.Empty);
         this.windowRect1_HELP.x = Mathf.Clamp(this.windowRect1_HELP.x, (float)((Screen.width - 800) / 2), (float)((Screen.width - 800) / 2));
-        if (globalvariables.Help_BlkModule_but_clicked == bool1)
+        if (globalvariables.Help_BlkModule_but_clicked)
             this.windowRect1_HELP.y = Mathf.Clamp(this.windowRect1_HELP.y, (float)((Screen.height - 100) - windowRect1_HELP.height), (float)((Screen.height - 100) - windowRect1_HELP.height));
         else
             this.windowRect1_HELP.y = Mathf.Clamp(this.windowRect1_HELP.y, (float)(Screen.height + 500 - windowRect1_HELP.height), (float)(Screen.height + 500 - windowRect1_HELP.height));
@@ -202,7 +201,7 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         GUI.backgroundColor = c_28;
         this.windowRect1_contact = GUI.Window(71, windowRect1_contact, this.DoMyWindow_contact, string.Empty);
         this.windowRect1_contact.x = Mathf.Clamp(this.windowRect1_contact.x, (float)((Screen.width - 800) / 2), (float)((Screen.width - 800) / 2));
-        if (globalvariables.contact_but_clicked == bool1)
+        if (globalvariables.contact_but_clicked)
             this.windowRect1_contact.y = Mathf.Clamp(this.windowRect1_contact.y, (float)((Screen.height - 100) - windowRect1_contact.height), (float)((Screen.height - 100) - windowRect1_contact.height));
         else
             this.windowRect1_contact.y = Mathf.Clamp(this.windowRect1_contact.y, (float)(Screen.height + 500 - windowRect1_contact.height), (float)(Screen.height + 500 - windowRect1_contact.height));
@@ -325,7 +324,6 @@ public class cameraZoom_Blk_Module : MonoBehaviour
     /// </summary>
     public virtual void  DoMyWindow2(int windowID)
     {
-        bool bool1 = true;
         GUI.BringWindowToFront(1);
         Color c = GUI.backgroundColor;
         c.a = 0;
@@ -339,37 +337,37 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         if (GUI.RepeatButton(new Rect(878, 17, 48, 48), new GUIContent(string.Empty, "Reset")))
         {
             globalvariables.Re_Set = true;
-            if (globalvariables.touchedIcon_ONE == bool1)
+            if (globalvariables.touchedIcon_ONE)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
-            else if (globalvariables.touchedIcon_FOUR == bool1)
+            else if (globalvariables.touchedIcon_FOUR)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
-            else if (globalvariables.touchedIcon_THREE == bool1)
+            else if (globalvariables.touchedIcon_THREE)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
-            else if (globalvariables.touchedIcon_TWO == bool1)
+            else if (globalvariables.touchedIcon_TWO)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
-            else if (globalvariables.touchedIcon_POWERUNIT == bool1)
+            else if (globalvariables.touchedIcon_POWERUNIT)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
                 this.camera.fieldOfView = 6F;
             }
-            else if (globalvariables.touchedIcon_BelowPS == bool1)
+            else if (globalvariables.touchedIcon_BelowPS)
             {
                 target.transform.position = new Vector3(3.273447F, -2.69f, -20.04997f);
                 target.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
@@ -395,15 +393,15 @@ public class cameraZoom_Blk_Module : MonoBehaviour
         // Tooltip images are drawn above the buttons at a negative y, so they can extend above the
         // window's top edge.
         if (resetRect.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect(878f, -10f, 125f, 53f), this.tex7, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(878f, -10f, 125f, 53f), this.tex7, ScaleMode.StretchToFill, true, 10);
         if (rect_7.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect(1000f, -10f, 125f, 53f), this.tex8, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1000f, -10f, 125f, 53f), this.tex8, ScaleMode.StretchToFill, true, 10);
         if (rect_14.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect(1058f, -10f, 125f, 53f), this.tex9, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1058f, -10f, 125f, 53f), this.tex9, ScaleMode.StretchToFill, true, 10);
         if (rect_22.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect(1115f, -10f, 125f, 53f), this.tex10, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(1115f, -10f, 125f, 53f), this.tex10, ScaleMode.StretchToFill, true, 10);
         if (rect_30.Contains(Event.current.mousePosition))
-            GUI.DrawTexture(new Rect(940f, -9f, 125f, 53f), this.tex13, ScaleMode.StretchToFill, bool1, 10);
+            GUI.DrawTexture(new Rect(940f, -9f, 125f, 53f), this.tex13, ScaleMode.StretchToFill, true, 10);
         Color c_35 = GUI.backgroundColor;
         c_35.a = 1;
         GUI.backgroundColor = c_35;
