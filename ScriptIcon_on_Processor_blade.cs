@@ -65,7 +65,7 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 		// Integer division centres a 640 px width. For example, a 1920 px screen gives (1920 -
 		// 640) / 2 = 640.
 		divide_cross_SF = x/2;
-		windowRect1_processor = new Rect ((System.Convert.ToSingle(divide_cross_SF)), ((float)MyBoxDownFinal_SF),((float)Screen.width),(180f)); 
+		windowRect1_processor = new Rect ((System.Convert.ToSingle(divide_cross_SF)), ((float)MyBoxDownFinal_SF),((float)Screen.width),180f); 
 		cctextstyle_header = new GUIStyle();
 		Font y = (Font) Resources.Load("tahoma", typeof(Font));
 		cctextstyle_header.font = y;

@@ -25,7 +25,7 @@ public class tooltip : MonoBehaviour
     }
     public virtual void OnGUI()
     {
-        Rect _roi_SF1 = new Rect((100f), (100f), (100f), (20f));
+        Rect _roi_SF1 = new Rect(100f, 100f, 100f, 20f);
         // Empty label with a "Zoom In" tooltip. The rectangle is in GUI coordinates, with the
         // origin at the top-left.
         this.movePlus = GUI.RepeatButton(_roi_SF1, new GUIContent(string.Empty, "Zoom In"));

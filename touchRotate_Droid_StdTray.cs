@@ -43,7 +43,7 @@ public class touchRotate_Droid_StdTray : MonoBehaviour
             Ray _ray_SF1 = Camera.main.ScreenPointToRay(new Vector3(_touch_SF1.position.x, _touch_SF1.position.y, 0));
             // The ray stops at 50 units, so a drag that is not over a collider in the mask does
             // nothing.
-            if (((bool)Physics.Raycast(_ray_SF1, out this.hit, (50f), this.layerMask_rotate)) && ((int)Input.touchCount == 1))
+            if (((bool)Physics.Raycast(_ray_SF1, out this.hit, 50f, this.layerMask_rotate)) && ((int)Input.touchCount == 1))
             {
                 if (((int)_touch_SF1.phase == ((int)TouchPhase.Began)))
                 {

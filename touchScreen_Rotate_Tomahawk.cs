@@ -27,7 +27,7 @@ public class touchScreen_Rotate_Tomahawk : MonoBehaviour
             Ray _ray_SF1 = Camera.main.ScreenPointToRay(Input.mousePosition);
             // Editing ends only when a ray within 100 units hits an "opaque_button" collider while
             // the combo box depth is 0. This repeats every frame the button is held.
-            if (((((bool)Physics.Raycast(_ray_SF1, out this.hit_click, (100f), this.layerMask_click)) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((Collider)(this.hit_click.collider)).gameObject.tag, (object)"opaque_button")) && ((int)comboBox_highlyAccelearated.guiDepth == 0)))
+            if (((((bool)Physics.Raycast(_ray_SF1, out this.hit_click, 100f, this.layerMask_click)) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((Collider)(this.hit_click.collider)).gameObject.tag, (object)"opaque_button")) && ((int)comboBox_highlyAccelearated.guiDepth == 0)))
             {
                 globalvariables.editing = false;
             }
