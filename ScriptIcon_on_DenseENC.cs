@@ -117,7 +117,7 @@ public class ScriptIcon_on_DenseENC : MonoBehaviour
 					// guard in the coroutine lets it animate only from the exact starting value.
 					StartCoroutine(AnimateSliderBox_in());
 					GUILayout.BeginArea(new Rect(5,Screen.height-heightValue,Screen.width-10,115),string.Empty,GUI.skin.window);
-						GUI.Label(new Rect(35,-1,Screen.width-10,115),"Enclosure Card ( ENC Card )", cctextstyle);
+						GUI.Label(new Rect(35,-1,Screen.width-10,115),"Enclosure Card ( ENC Card )", cctextstyle_header);
 						GUI.Label(new Rect(35,22,Screen.width-10,115),"4 redundant enclosure communications cards provide SAS controller communication to drives.", cctextstyle);
 						// The background alpha is set to 0 so the close button shows only its
 						// texture. It is set back to 1 before the toggle buttons are drawn.

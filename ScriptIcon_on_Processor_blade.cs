@@ -90,8 +90,8 @@ public class ScriptIcon_on_Processor_blade : MonoBehaviour {
 			// exactly 75, so a slide already in progress is not restarted.
 			StartCoroutine(AnimateSliderBox_in());		
 			// The area's top is Screen.height - heightValue, so heightValue is how many pixels of
-			// the 115 px panel show above the screen bottom.
-			GUILayout.BeginArea(new Rect(5f,(float)(Screen.height - heightValue),(float)(Screen.width - 10),115f),string.Empty,GUI.skin.window);
+			// the 145 px panel show above the screen bottom.
+			GUILayout.BeginArea(new Rect(5f,(float)(Screen.height - heightValue),(float)(Screen.width - 10),145f),string.Empty,GUI.skin.window);
 			
 			GUI.Label (new Rect ((System.Single)(35),(System.Single)(-1),(System.Single)(Screen.width - 10),(System.Single)(115)),"Processor Blades",cctextstyle_header);
 			GUI.Label (new Rect ((System.Single)(35),(System.Single)(21),(System.Single)(Screen.width - 10),(System.Single)(115)),"- Dual processor blades with 8 core Xeon  processors on each blade.",cctextstyle);

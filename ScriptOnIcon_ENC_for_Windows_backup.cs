@@ -298,8 +298,8 @@ public class ScriptOnIcon_ENC_for_Windows_backup : MonoBehaviour
 		}
 		Vector3 normalized = (HD_To_LookAt_object.transform.position - target_HD.transform.position).normalized;
 		// A dot above 0.98 means the target's forward axis points within about 11.5 degrees of the
-		// look-at object. The icon is hidden then.
-		if (Vector3.Dot(target_HD.transform.forward, normalized) > 0.98f)
+		// look-at object. The icon shows only then, and is hidden at 0.98 or less.
+		if (Vector3.Dot(target_HD.transform.forward, normalized) <= 0.98f)
 		{
 			// -8193 is ~8192, meaning every layer except 13, so the icon cannot be hit while it is
 			// hidden.

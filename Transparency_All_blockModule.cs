@@ -59,8 +59,8 @@ public class Transparency_All_blockModule : MonoBehaviour
 
     /// <summary>
     /// Hides one renderer of each pair or group on load. Each of these is turned back on by its
-    /// component's block in Update, except processorBlade2, which no block ever enables. Disabling
-    /// a Renderer only stops it being drawn; its GameObject, colliders and scripts stay active.
+    /// component's block in Update. Disabling a Renderer only stops it being drawn; its
+    /// GameObject, colliders and scripts stay active.
     /// </summary>
     public void Start ()
     {
@@ -620,9 +620,8 @@ public class Transparency_All_blockModule : MonoBehaviour
 		   PowerUnit2.enabled = false;
 		   
 		   processorBlade1.enabled = true;
-		   // processorBlade2 stays hidden here while processorBlade1 is shown. bottomFan3, which
-		   // Start hides, is shown along with the other two fans.
-		   processorBlade2.enabled = false;
+		   // processorBlade2 and bottomFan3, which Start hides, are shown along with the others.
+		   processorBlade2.enabled = true;
 		   
 		   bottomFan1.enabled = true;
 		   bottomFan2.enabled = true;

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Same fade-back behaviour for the five Tomahawk casing objects, driven by three flags. Unlike the
-/// Gizmo script, each flag's block shows a different set of components.
+/// Same fade-back behaviour for the five Tomahawk casing objects, driven by three flags. As in the
+/// Gizmo script, each flag's block sets the same resting view: Drive3, ENC2 and PowerSupply2 hidden.
 /// </summary>
 [System.Serializable]
 public class Transparency_All_off_Tomahawk : MonoBehaviour
@@ -31,9 +31,8 @@ public class Transparency_All_off_Tomahawk : MonoBehaviour
     }
     public void Update()
     {
-        // When more than one flag is false in the same frame, the later blocks win for shared
-        // renderers. With all three false, Drive3 and ENC2 end up shown and PowerSupply2 ends up
-        // hidden.
+        // Every block sets the same renderers, so with any of the three flags false, Drive3, ENC2
+        // and PowerSupply2 end up hidden, as Transparency_All_Tomahawk's Start leaves them.
         if(!globalvariables.hideOtherObject_Drive)
         {
             // Each casing piece is checked and faded on its own, so pieces starting at different
@@ -64,20 +63,17 @@ public class Transparency_All_off_Tomahawk : MonoBehaviour
 
             Drive1.enabled = true;
             Drive2.enabled = true;
-            // In this state Drive3 is the only component hidden.
             Drive3.enabled = false;
             Drive4.enabled = true;
 
             ENC1.enabled = true;
-            ENC2.enabled = true;
+            ENC2.enabled = false;
 
             PowerSupply1.enabled = true;
-            PowerSupply2.enabled = true;
+            PowerSupply2.enabled = false;
         }
 
 
-        // In this state ENC2 is the only component hidden. Because this block runs after the Drive
-        // block, it re-enables Drive3 whenever both flags are false.
         if(!globalvariables.hideOtherObject_ENC_Toma)
         {
             if(!(Tomahawk1.renderer.material.color.a >= 1.0f))
@@ -102,21 +98,17 @@ public class Transparency_All_off_Tomahawk : MonoBehaviour
             }
             Drive1.enabled = true;
             Drive2.enabled = true;
-            Drive3.enabled = true;
+            Drive3.enabled = false;
             Drive4.enabled = true;
 
             ENC1.enabled = true;
-            // ENC2 is shown again by the Powersupply block if that flag is also false in the same
-            // frame.
             ENC2.enabled = false;
 
             PowerSupply1.enabled = true;
-            PowerSupply2.enabled = true;
+            PowerSupply2.enabled = false;
         }
         
 
-        // This block runs last, so PowerSupply2 stays hidden whenever this flag is false, whatever
-        // the other flags are.
         if(!globalvariables.hideOtherObject_Powersupply)
         {
             if(!(Tomahawk1.renderer.material.color.a >= 1.0f))
@@ -142,11 +134,11 @@ public class Transparency_All_off_Tomahawk : MonoBehaviour
 
             Drive1.enabled = true;
             Drive2.enabled = true;
-            Drive3.enabled = true;
+            Drive3.enabled = false;
             Drive4.enabled = true;
 
             ENC1.enabled = true;
-            ENC2.enabled = true;
+            ENC2.enabled = false;
 
             PowerSupply1.enabled = true;
             PowerSupply2.enabled = false;

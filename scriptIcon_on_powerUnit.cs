@@ -389,11 +389,11 @@ public class scriptIcon_on_powerUnit : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Starting from 75, the loop runs 75→150 and then steps back to 145.
+	/// Starting from 75, the loop runs 75→120 and then steps back to 115.
 	/// </summary>
 	public IEnumerator AnimateSliderBox_in (){
 		if (heightValue == 75) {
-			while (heightValue <= 145) {
+			while (heightValue <= 115) {
 				heightValue += 5;
 				yield return null;
 			}

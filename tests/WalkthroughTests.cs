@@ -2,7 +2,8 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 5 to 8 in the Block_Module scene: picking the management module (ONE).</summary>
+/// <summary>Jobs 5 to 8 in the Block_Module scene (the management module, the power unit, the
+/// processor blades) and the drive tray's ENC icon.</summary>
 public class WalkthroughTests
 {
 	static readonly System.Type[] iconScripts = {
@@ -46,6 +47,17 @@ public class WalkthroughTests
 		Transform part = one.gameObject_ONE.transform;
 		part.position = new Vector3(9, 9, 9);
 		return part;
+	}
+
+	/// <summary>Another part's icon takes ONE's place 10 ahead, on its layer and tag, facing the camera.</summary>
+	internal static void IconAtCentre(scriptIcon_on_ONE one, Renderer icon, int layer, string tag, GameObject lookAt)
+	{
+		one.ONE_icon.transform.position = new Vector3(0, 50, 10);
+		icon.gameObject.AddComponent<BoxCollider>();
+		icon.gameObject.layer = layer;
+		icon.gameObject.tag = tag;
+		icon.transform.position = new Vector3(0, 0, 10);
+		lookAt.transform.position = new Vector3(0, 0, 5);
 	}
 
 	/// <summary>home_buttonClicked put the part back on its follow cube and cleared the pick.</summary>
@@ -92,6 +104,44 @@ public class WalkthroughTests
 		Assert.True(one.GetComponent<scriptIcon_on_TWO>().enabled);
 		Assert.Equal(8f, one.camera.fieldOfView);
 		Assert.False(globalvariables.hideOtherObject_ONE);
+		Assert.Empty(Player.Errors);
+	}
+
+	[Fact]
+	public void ThePowerUnitsCaptionRisesToItsFullHeightAndCollapses()
+	{
+		scriptIcon_on_ONE one = Scene();
+		scriptIcon_on_powerUnit unit = one.GetComponent<scriptIcon_on_powerUnit>();
+		unit.heightValue = 75;
+		IconAtCentre(one, unit.powerUnit_icon, 28, "powerUnit_tag", unit.POWERUNIT_To_LookAt_object);
+		Pick(one);
+		Player.Step(240);
+		Assert.True(Stage.Drawn("Label", "Power Unit"));
+		Assert.Equal(115, unit.heightValue);
+		Stage.Click(1250, 768 - 115 + 10);
+		Player.Step(10);
+		Assert.Equal(80, unit.heightValue);
+		Stage.Click(1250, 768 - 80 + 10);
+		Player.Step(10);
+		Assert.Equal(120, unit.heightValue);
+	}
+
+	[Fact]
+	public void TheDriveTraysEncIconShowsWhileItFacesAndAPressPicksIt()
+	{
+		GameObject cam = Stage.New();
+		GameObject icon = Stage.Box("ENC_icon", new Vector3(0, 0, 10), 1, 13, "sphereENC");
+		icon.AddComponent<MeshRenderer>();
+		Stage.Add(cam, typeof(MyGui_StdDriveTray), typeof(scriptOnIcon_for_windows), typeof(ScriptOnIcons_Power_for_windows), typeof(ScriptOnIcon_ENC_for_Windows_backup));
+		cam.GetComponent<ScriptOnIcon_ENC_for_Windows_backup>().HD_To_LookAt_object.transform.position = new Vector3(0, 0, 5);
+		Player.Step(2);
+		Assert.True(icon.renderer.enabled);
+		Assert.True(globalvariables.ENC_icon_facing);
+		Stage.PointAtCentre();
+		Player.Press();
+		Player.Step();
+		Assert.True(globalvariables.touchedIcon_HD);
+		Assert.False(icon.renderer.enabled);
 		Assert.Empty(Player.Errors);
 	}
 
@@ -146,5 +196,20 @@ public class WalkthroughTests
 		one.home_buttonClicked();
 		Player.Step(5);
 		Assert.True(fade.Blk_Module1.renderer.material.color.a > a);
+	}
+
+	[Fact]
+	public void PickingTheProcessorBladesKeepsBothBladesShown()
+	{
+		scriptIcon_on_ONE one = Scene();
+		ScriptIcon_on_Processor_blade blades = one.GetComponent<ScriptIcon_on_Processor_blade>();
+		Transparency_All_blockModule fade = one.GetComponent<Transparency_All_blockModule>();
+		IconAtCentre(one, blades.processor_icon, 9, "processor_tag", blades.processor_To_LookAt_object);
+		Pick(one);
+		Player.Step(110);
+		Assert.True(globalvariables.hideOtherObject_processorBlade);
+		Assert.True(fade.processorBlade1.enabled);
+		Assert.True(fade.processorBlade2.enabled);
+		Assert.False(fade.TWO1.enabled);
 	}
 }
