@@ -19,9 +19,9 @@ public class nx : MonoBehaviour
 		if (showDropdown){ 
 			scrollViewVector = GUI.BeginScrollView (new Rect (10, Screen.height / 5, Screen.width / 8, Screen.height / 14), scrollViewVector, new Rect ((float) 0, (float) 0, Screen.width / 12, (float) 300), false, true);//setup a list within a scroll view 
 			dropdownGridInt = GUI.SelectionGrid (new Rect ((float) 0, (float) 0, Screen.width / 10, Screen.height / 3), dropdownGridInt, dropdownStrings, 1);//item selected 
-			// Keeps the list open after a new item is picked.
+			// A new pick closes the list.
 			if (dropdownGridInt != lastSelection) 
-				showDropdown = true; 
+				showDropdown = false; 
 			GUI.EndScrollView ();//end the scroll view that we began above. 
 		}//end if showDropdown 
 		// This fires only when index 0 is newly picked during this OnGUI call,

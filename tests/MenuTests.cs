@@ -85,7 +85,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void InformationListOpensItsLinkWhenTheFirstEntryIsPicked()
+	public void InformationListClosesOnAPickAndOpensItsLinkWhenTheFirstEntryIsPicked()
 	{
 		Stage.Add(Stage.New(), typeof(nx));
 		Player.Step(5);
@@ -94,6 +94,9 @@ public class MenuTests
 		Stage.Click(20, 768 / 7 + 5);
 		Stage.Click(20, 768 / 5 + 30);
 		Assert.Empty(Player.OpenedUrls);
+		Player.Step();
+		Assert.DoesNotContain(Player.DrawLog, c => c.kind.StartsWith("SelectionGrid"));
+		Stage.Click(20, 768 / 7 + 5);
 		Stage.Click(20, 768 / 5 + 5);
 		Assert.Single(Player.OpenedUrls);
 	}
