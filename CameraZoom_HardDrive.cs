@@ -153,6 +153,15 @@ public class CameraZoom_HardDrive : MonoBehaviour
 				}	
 		}
 		
+		// The turn buttons spin objectToRotate at speed degrees per second, the opposite ways.
+		if(rotLeft2)
+		{
+			objectToRotate.transform.Rotate(Vector3.up, speed * Time.deltaTime);
+		}
+		if(rotRight2)
+		{
+			objectToRotate.transform.Rotate(Vector3.down, speed * Time.deltaTime);
+		}
 	}
 
 	// Main function

@@ -32,7 +32,7 @@ public class ToolbarTests
 	}
 
 	[Fact]
-	public void HardDriveZoomStaysWithinItsLimits()
+	public void HardDriveZoomStaysWithinItsLimitsAndTheTurnButtonsSpinTheModel()
 	{
 		GameObject cam = Stage.New();
 		Stage.Add(cam, typeof(CameraZoom_HardDrive), typeof(slider_25_HardDrive_menu));
@@ -48,6 +48,12 @@ public class ToolbarTests
 		Assert.InRange(cam.camera.fieldOfView, 21.1f, 21.2f);
 		Stage.Click(20, 768 - 28, 300);
 		Assert.InRange(cam.camera.fieldOfView, 2.9f, 3f);
+		// Turn left at (130, height - 38) and right at (180, height - 38) spin the model the opposite ways.
+		Stage.Click(140, 768 - 28, 50);
+		float y = zoom.objectToRotate.eulerAngles.y;
+		Assert.InRange(y, 25f, 35f);
+		Stage.Click(190, 768 - 28, 25);
+		Assert.InRange(zoom.objectToRotate.eulerAngles.y, y - 20f, y - 10f);
 		Assert.Empty(Player.Errors);
 	}
 
