@@ -673,9 +673,7 @@ public class Combo_box_js : MonoBehaviour
             {
                 if (DF_subobj1.renderer.material.color.a < 1f)
                 {
-                    // Part 1 fades in at 0.05 per frame in this branch, and the other parts at
-                    // 0.02.
-                    float num17 = DF_subobj1.renderer.material.color.a + 0.05f;
+                    float num17 = DF_subobj1.renderer.material.color.a + 0.02f;
                     Color color17 = DF_subobj1.renderer.material.color;
                     float a;
                     color17.a = a = num17;
@@ -930,7 +928,7 @@ public class Combo_box_js : MonoBehaviour
             globalvariables.clicked2 = false;
             if (rotateDF_Cont.transform.position.x == 3.5f)
             {
-                while (rotateDF_Cont.transform.position.x >= 4f)
+                while (rotateDF_Cont.transform.position.x < 4f)
                 {
                     Vector3 position = rotateDF_Cont.transform.position;
                     position.x = rotateDF_Cont.transform.position.x + 0.05f;
